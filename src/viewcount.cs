@@ -1,0 +1,22 @@
+using UnityEngine;
+using UnityEngine.UI;
+/// <summary>
+/// Reads the saved solution count again every frame. If the key is absent, GetFloat returns 0.
+/// </summary>
+public class viewcount : MonoBehaviour
+{
+    public Text counttext;
+
+    void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+       float val= PlayerPrefs.GetFloat("PlayerSolutionc");
+        counttext.text = val.ToString();
+    }
+}
