@@ -1,0 +1,94 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// Plays the engine's part, as the scene and the player loop would: a fresh install, a loaded
+/// scene, its objects and their inspector fields, Awake and Start, then frames of Update.
+/// </summary>
+public static class Host
+{
+    // The shared state as a new process starts with it, read before any game code runs.
+    static readonly FieldInfo[] state = typeof(GlobelValue).GetFields(BindingFlags.Public | BindingFlags.Static);
+    static readonly object[] start = Array.ConvertAll(state, field => field.GetValue(null));
+
+    /// <summary>Starts the game anew (fresh statics, no saved values) in the given scene.</summary>
+    public static void Load(int buildIndex, string sceneName = null)
+    {
+        PlayerPrefs.DeleteAll();
+        for (int i = 0; i < state.Length; i++)
+        {
+            ArrayList list = start[i] as ArrayList;
+            if (list != null)
+            {
+                list.Clear();
+            }
+            else
+            {
+                state[i].SetValue(null, start[i]);
+            }
+        }
+        SceneManager.objects.Clear();
+        SceneManager.sceneNames.Clear();
+        if (sceneName != null)
+        {
+            SceneManager.sceneNames[buildIndex] = sceneName;
+        }
+        SceneManager.LoadScene(buildIndex);
+    }
+
+    public static GameObject Object(string name, string tag = "Untagged")
+    {
+        GameObject obj = new GameObject(name);
+        obj.tag = tag;
+        return obj;
+    }
+
+    public static T Add<T>(string name, string tag = "Untagged") where T : Component, new()
+    {
+        return Object(name, tag).AddComponent<T>();
+    }
+
+    /// <summary>Awake on every active object, then Start, as a scene's first frame does.</summary>
+    public static void Start()
+    {
+        Call("Awake");
+        Call("Start");
+    }
+
+    /// <summary>One frame: Update on every active object, then the coroutines resume.</summary>
+    public static void Frame(float seconds = 0.1f)
+    {
+        Time.deltaTime = seconds;
+        Call("Update");
+        MonoBehaviour.ResumeCoroutines();
+    }
+
+    public static void Frames(int count, float seconds = 0.1f)
+    {
+        for (int i = 0; i < count; i++)
+        {
+            Frame(seconds);
+        }
+    }
+
+    static void Call(string method)
+    {
+        foreach (GameObject obj in SceneManager.objects.ToArray())
+        {
+            foreach (MonoBehaviour script in obj.GetComponents<MonoBehaviour>())
+            {
+                if (obj.activeSelf && SceneManager.objects.Contains(obj))
+                {
+                    MethodInfo found = script.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                    if (found != null)
+                    {
+                        found.Invoke(script, null);
+                    }
+                }
+            }
+        }
+    }
+}
