@@ -88,18 +88,12 @@ public class FarmScene
         bool fromWest = GlobelValue.costname == "West";
         if (animal != null)
         {
-            Tap(fromWest ? (System.Action)animals[animal].Movetoboate : animals[animal].Movetoboatw);
+            Host.Tap(fromWest ? (System.Action)animals[animal].Movetoboate : animals[animal].Movetoboatw);
         }
-        Tap(fromWest ? (System.Action)west.Boatmovetoeast : east.Boatmovetowest);
+        Host.Tap(fromWest ? (System.Action)west.Boatmovetoeast : east.Boatmovetowest);
         if (animal != null)
         {
-            Tap(fromWest ? (System.Action)unload.MoveOutofboate : unload.MoveOutofboatw);
+            Host.Tap(fromWest ? (System.Action)unload.MoveOutofboate : unload.MoveOutofboatw);
         }
-    }
-
-    public static void Tap(System.Action button)
-    {
-        button();
-        Host.Frame();
     }
 }

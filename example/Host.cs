@@ -51,6 +51,13 @@ public static class Host
         return Object(name, tag).AddComponent<T>();
     }
 
+    /// <summary>A tap on a button, then one frame.</summary>
+    public static void Tap(Action button)
+    {
+        button();
+        Frame();
+    }
+
     /// <summary>Awake on every active object, then Start, as a scene's first frame does.</summary>
     public static void Start()
     {

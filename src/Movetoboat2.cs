@@ -17,10 +17,10 @@ public class Movetoboat2 : MonoBehaviour
     {
          if (GlobelValue.costname=="West")
         {
-            // && binds tighter than ||, so this reads as "seat 1 is free (seat 2 either way) and
-            // this object is not the one named for seat 1". Seat 1 is always filled before seat 2.
-            // The name check stops the object already recorded in seat 1 from taking it again.
-            if (GlobelValue.Place1 == false && GlobelValue.Place2 == false && GlobelValue.objectname!=objname || GlobelValue.Place1 == false && GlobelValue.Place2 == true && GlobelValue.objectname != objname)
+            // && binds tighter than ||, so this reads as "seat 1 is free and this object is not
+            // already seated". Seat 1 is always filled before seat 2. With seat 2 taken, the name
+            // check stops the object already recorded in seat 2 from taking seat 1 as well.
+            if (GlobelValue.Place1 == false && GlobelValue.Place2 == false && GlobelValue.objectname!=objname || GlobelValue.Place1 == false && GlobelValue.Place2 == true && GlobelValue.objectname2 != objname)
             {
                 // objcoast1 false means this object stands on the west shore. ObjectMovement2
                 // requires true, so the same flag decides which shore may board it.
@@ -619,9 +619,9 @@ public class Movetoboat2 : MonoBehaviour
          if (GlobelValue.costname=="East")
         {
             // This is the same precedence as the west side: seat 1 is filled whenever it is free
-            // and this object is not already named for seat 1.
+            // and this object is not already seated.
             if (GlobelValue.Place1 == false && GlobelValue.Place2 == false && GlobelValue.objectname!=objname ||
-                GlobelValue.Place1 == false && GlobelValue.Place2 == true && GlobelValue.objectname != objname)
+                GlobelValue.Place1 == false && GlobelValue.Place2 == true && GlobelValue.objectname2 != objname)
             {
                 // objcoast true marks an object on the east shore. A flag that is out of step with
                 // the shore makes the object unboardable from both sides.
