@@ -238,9 +238,10 @@ public class ObjectMovOut : MonoBehaviour
                     GlobelValue.westcoastobject.Add("w3");
                 }
 
-                // Unlike Moneybag1 and Moneybag2, this level 8 branch leaves isboattravel
-                // unchanged.
-                if(Application.loadedLevel == 8 && GlobelValue.objectname2 != "none"){
+                // As for Moneybag1 and Moneybag2, the seat stops travelling on level 8.
+                if(Application.loadedLevel == 8){
+                    GlobelValue.isboattravel = false;
+                    if(GlobelValue.objectname2 != "none")
                     GlobelValue.isboattravel2 = true;
                 }
                     
@@ -488,7 +489,9 @@ public class ObjectMovOut : MonoBehaviour
                     GlobelValue.westcoastobject.Add("w3");
                 }
 
-                if(Application.loadedLevel == 8 && GlobelValue.objectname != "none"){
+                if(Application.loadedLevel == 8){
+                    GlobelValue.isboattravel2 = false;
+                    if(GlobelValue.objectname != "none")
                     GlobelValue.isboattravel = true;
                 }
 
@@ -729,7 +732,9 @@ public class ObjectMovOut : MonoBehaviour
                     GlobelValue.eastcoastobject.Add("w3");
                 }
 
-                if(Application.loadedLevel == 8 && GlobelValue.objectname2 != "none"){
+                if(Application.loadedLevel == 8){
+                    GlobelValue.isboattravel = false;
+                    if(GlobelValue.objectname2 != "none")
                     GlobelValue.isboattravel2 = true;
                 }
                     
@@ -964,7 +969,9 @@ public class ObjectMovOut : MonoBehaviour
                     GlobelValue.eastcoastobject.Add("w3");
                 }
 
-                if(Application.loadedLevel == 8 && GlobelValue.objectname != "none"){
+                if(Application.loadedLevel == 8){
+                    GlobelValue.isboattravel2 = false;
+                    if(GlobelValue.objectname != "none")
                     GlobelValue.isboattravel = true;
                 }
 
