@@ -66,7 +66,7 @@ public class Movetoboat2 : MonoBehaviour
                     }
                     if (Application.loadedLevel == 7)
                     {
-                        GlobelValue.westcoastobject.Remove("w1");
+                        
                     }
                     if (Application.loadedLevel == 8)
                     {
@@ -376,6 +376,7 @@ public class Movetoboat2 : MonoBehaviour
                         // In level 10, a thief in seat 2 clears isboattravel2, so only the seat 1
                         // passenger's flag can allow travel.
                         GlobelValue.isboattravel2 = false;
+                        GlobelValue.westcoastobject.Remove("Mo");
                     }
                 }
                 if (objname == "Thief2" && GlobelValue.objcoast2 == false)
@@ -420,6 +421,7 @@ public class Movetoboat2 : MonoBehaviour
                     if (Application.loadedLevel == 10)
                     {
                         GlobelValue.isboattravel2 = false;
+                        GlobelValue.westcoastobject.Remove("Do");
                     }
                 }
                 if (objname == "Thief3" && GlobelValue.objcoast3 == false)
@@ -542,6 +544,7 @@ public class Movetoboat2 : MonoBehaviour
                     if (Application.loadedLevel == 10)
                     {
                         GlobelValue.isboattravel2 = false;
+                        GlobelValue.westcoastobject.Remove("Ca");
                     }
                 }
                 if (objname == "Moneybag3" && GlobelValue.objcoast6 == false)
@@ -582,6 +585,7 @@ public class Movetoboat2 : MonoBehaviour
                     if (Application.loadedLevel == 10)
                     {
                         GlobelValue.isboattravel2 = false;
+                        GlobelValue.westcoastobject.Remove("El");
                     }
                 }
                 // Seat 2 versions of the Police and Criminal boarding. Only the trigger suffix and
@@ -946,6 +950,7 @@ public class Movetoboat2 : MonoBehaviour
                         // In level 10, a thief in seat 2 clears isboattravel2, matching the west
                         // side.
                         GlobelValue.isboattravel2 = false;
+                        GlobelValue.eastcoastobject.Remove("Mo");
                     }
                 }
                 if (objname == "Thief2" && GlobelValue.objcoast2 == true)
@@ -989,6 +994,7 @@ public class Movetoboat2 : MonoBehaviour
                     if (Application.loadedLevel == 10)
                     {
                         GlobelValue.isboattravel2 = false;
+                        GlobelValue.eastcoastobject.Remove("Do");
                     }
                 }
                 if (objname == "Thief3" && GlobelValue.objcoast3 == true)
@@ -1111,7 +1117,7 @@ public class Movetoboat2 : MonoBehaviour
                     }
                     if (Application.loadedLevel == 10)
                     {
-                        
+                        GlobelValue.eastcoastobject.Remove("Ca");
                     }
                 }
                 if (objname == "Moneybag3" && GlobelValue.objcoast6 == true)
@@ -1150,7 +1156,7 @@ public class Movetoboat2 : MonoBehaviour
                     }
                     if (Application.loadedLevel == 10)
                     {
-                        
+                        GlobelValue.eastcoastobject.Remove("El");
                     }
                 }
                 // Seat 2 Police and Criminal boarding from the east. This uses the same triggers

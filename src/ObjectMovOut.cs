@@ -256,7 +256,7 @@ public class ObjectMovOut : MonoBehaviour
                 }
             }
 
-                // Police adds to the west shore list only on level 7; other levels just count it.
+                // Police touches no per-level state: level 7's lists change only on crossings.
                 if (GlobelValue.objectname == "Police")
             {
                 obj7.SetTrigger("Moveoutboatp");
@@ -265,11 +265,6 @@ public class ObjectMovOut : MonoBehaviour
                 GlobelValue.isboattravel = false;
 
                 GlobelValue.WestCoast++;
-
-                if (Application.loadedLevel == 7)
-                {
-                    GlobelValue.westcoastobject.Add("p");
-                }
             }
 
                 // Criminal touches no per-level state, only the flag, the count and the seat.
@@ -325,6 +320,10 @@ public class ObjectMovOut : MonoBehaviour
                 if(Application.loadedLevel == 8 && GlobelValue.objectname != "none"){
                     GlobelValue.isboattravel = true;
                 }
+
+                if(Application.loadedLevel == 10){
+                    GlobelValue.westcoastobject.Add("Mo");
+                }
             }
             if (GlobelValue.objectname2 == "Thief2")
             {
@@ -352,6 +351,9 @@ public class ObjectMovOut : MonoBehaviour
                     GlobelValue.isboattravel = true;
                 }
 
+                if(Application.loadedLevel == 10){
+                    GlobelValue.westcoastobject.Add("Do");
+                }
             }
             if (GlobelValue.objectname2 == "Thief3")
             {
@@ -457,11 +459,12 @@ public class ObjectMovOut : MonoBehaviour
                 }
 
                 if(Application.loadedLevel == 9){
-                    // Level 10 adds no list entry for Moneybag2 from seat two, unlike seat one;
-                    // the shore lists then depend on which seat carried the bag.
                     GlobelValue.isboattravel2 = false;
                 }
 
+                if(Application.loadedLevel == 10){
+                    GlobelValue.westcoastobject.Add("Ca");
+                }
             }
                 if (GlobelValue.objectname2 == "Moneybag3")
             {
@@ -498,6 +501,10 @@ public class ObjectMovOut : MonoBehaviour
                 if (Application.loadedLevel == 9)
                 {
                     GlobelValue.isboattravel2 = false;
+                }
+
+                if(Application.loadedLevel == 10){
+                    GlobelValue.westcoastobject.Add("El");
                 }
             }
 
@@ -809,6 +816,9 @@ public class ObjectMovOut : MonoBehaviour
                 }
 
                 
+                if(Application.loadedLevel == 10){
+                    GlobelValue.eastcoastobject.Add("Mo");
+                }
             }
             if (GlobelValue.objectname2 == "Thief2")
             {
@@ -836,6 +846,9 @@ public class ObjectMovOut : MonoBehaviour
                     GlobelValue.isboattravel = true;
                 }
 
+                if(Application.loadedLevel == 10){
+                    GlobelValue.eastcoastobject.Add("Do");
+                }
             }
             if (GlobelValue.objectname2 == "Thief3")
             {
@@ -942,6 +955,9 @@ public class ObjectMovOut : MonoBehaviour
                     GlobelValue.isboattravel2 = false;
                 }
 
+                if(Application.loadedLevel == 10){
+                    GlobelValue.eastcoastobject.Add("Ca");
+                }
             }
                 if (GlobelValue.objectname2 == "Moneybag3")
             {
@@ -978,6 +994,10 @@ public class ObjectMovOut : MonoBehaviour
                 if (Application.loadedLevel == 9)
                 {
                     GlobelValue.isboattravel2 = false;
+                }
+
+                if(Application.loadedLevel == 10){
+                    GlobelValue.eastcoastobject.Add("El");
                 }
             }
 

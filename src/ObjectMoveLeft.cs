@@ -1200,12 +1200,11 @@ public class ObjectMoveLeft : MonoBehaviour
                         GameOveranim.SetTrigger("GameOver");
                         GlobelValue.TimePause = false;
                     }
-                    // This branch fires the game-over triggers but does not set TimePause to
-                    // false, unlike every other branch in this method.
                     if (GlobelValue.westcoastobject.Contains("c") && GlobelValue.westcoastobject.Contains("c1w1"))
                     {
                         Dark.SetTrigger("End");
                         GameOveranim.SetTrigger("GameOver");
+                        GlobelValue.TimePause = false;
                     }
                     if (GlobelValue.westcoastobject.Contains("c") && GlobelValue.westcoastobject.Contains("c2w1"))
                     {
