@@ -176,8 +176,8 @@ public class HeliMov : MonoBehaviour
             if(GlobelValue.Hel1stepno==4)
             {
                 GlobelValue.Eastcoast++;
-                // In scene 11 addflag is set on arrival and not cleared here, so each later return
-                // to step 0 adds an extra WestCoast count.
+                // In scene 11 addflag is set on arrival; the return to step 0 counts the rescued
+                // person once and clears it.
                 GlobelValue.addflag1 = true;
                 StartCoroutine(flagdisable(0.95f));
             }
@@ -323,6 +323,7 @@ public class HeliMov : MonoBehaviour
                     if (GlobelValue.addflag1)
                     {
                         GlobelValue.WestCoast++;
+                        GlobelValue.addflag1 = false;
                     }
                 }
 		  	}
@@ -363,6 +364,7 @@ public class HeliMov : MonoBehaviour
                     if (GlobelValue.addflag2)
                     {
                         GlobelValue.WestCoast++;
+                        GlobelValue.addflag2 = false;
                     }
                 }
 		  	}
@@ -403,6 +405,7 @@ public class HeliMov : MonoBehaviour
                     if (GlobelValue.addflag3)
                     {
                         GlobelValue.WestCoast++;
+                        GlobelValue.addflag3 = false;
                     }
                 }
 		  	}
