@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -13,6 +14,7 @@ public static class Host
     // The shared state as a new process starts with it, read before any game code runs.
     static readonly FieldInfo[] state = typeof(GlobelValue).GetFields(BindingFlags.Public | BindingFlags.Static);
     static readonly object[] start = Array.ConvertAll(state, field => field.GetValue(null));
+    static readonly HashSet<MonoBehaviour> started = new HashSet<MonoBehaviour>();
 
     /// <summary>Starts the game anew (fresh statics, no saved values) in the given scene.</summary>
     public static void Load(int buildIndex, string sceneName = null)
@@ -31,6 +33,7 @@ public static class Host
             }
         }
         SceneManager.objects.Clear();
+        started.Clear();
         SceneManager.sceneNames.Clear();
         if (sceneName != null)
         {
@@ -58,18 +61,34 @@ public static class Host
         Frame();
     }
 
-    /// <summary>Awake on every active object, then Start, as a scene's first frame does.</summary>
+    /// <summary>Awake, then Start, on every active object added since, as they load.</summary>
     public static void Start()
     {
-        Call("Awake");
-        Call("Start");
+        List<MonoBehaviour> added = new List<MonoBehaviour>();
+        foreach (GameObject obj in SceneManager.objects)
+        {
+            foreach (MonoBehaviour script in obj.GetComponents<MonoBehaviour>())
+            {
+                if (started.Add(script))
+                {
+                    added.Add(script);
+                }
+            }
+        }
+        Call(added, "Awake");
+        Call(added, "Start");
     }
 
     /// <summary>One frame: Update on every active object, then the coroutines resume.</summary>
     public static void Frame(float seconds = 0.1f)
     {
         Time.deltaTime = seconds;
-        Call("Update");
+        List<MonoBehaviour> scripts = new List<MonoBehaviour>();
+        foreach (GameObject obj in SceneManager.objects)
+        {
+            scripts.AddRange(obj.GetComponents<MonoBehaviour>());
+        }
+        Call(scripts, "Update");
         MonoBehaviour.ResumeCoroutines();
     }
 
@@ -81,19 +100,16 @@ public static class Host
         }
     }
 
-    static void Call(string method)
+    static void Call(List<MonoBehaviour> scripts, string method)
     {
-        foreach (GameObject obj in SceneManager.objects.ToArray())
+        foreach (MonoBehaviour script in scripts)
         {
-            foreach (MonoBehaviour script in obj.GetComponents<MonoBehaviour>())
+            if (script.gameObject.activeSelf && SceneManager.objects.Contains(script.gameObject))
             {
-                if (obj.activeSelf && SceneManager.objects.Contains(obj))
+                MethodInfo found = script.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (found != null)
                 {
-                    MethodInfo found = script.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                    if (found != null)
-                    {
-                        found.Invoke(script, null);
-                    }
+                    found.Invoke(script, null);
                 }
             }
         }
