@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// The objects a farm scene holds (level 1, or the scene "Level1" without the wolf), with their
@@ -49,12 +48,7 @@ public class FarmScene
         game.lvlclear = levelClear;
         game.Dark = dark;
 
-        Timer timer = Host.Add<Timer>("Timer");
-        timer.Timerview = Host.Add<Text>("Clock");
-        timer.staranim = Host.Add<Animator>("Stars");
-        timer.Gameoanim = gameOver;
-        timer.Dark = dark;
-        timer.Imageobj = Host.Object("ClockImage");
+        Host.Clock(gameOver, dark);
         Host.Add<LoadScipt>("Menu");
         Host.Start();
     }

@@ -54,6 +54,18 @@ public static class Host
         return Object(name, tag).AddComponent<T>();
     }
 
+    /// <summary>The level clock every level scene holds, with its label and star animation.</summary>
+    public static Timer Clock(Animator gameOver, Animator dark)
+    {
+        Timer timer = Add<Timer>("Timer");
+        timer.Timerview = Add<UnityEngine.UI.Text>("Clock");
+        timer.staranim = Add<Animator>("Stars");
+        timer.Gameoanim = gameOver;
+        timer.Dark = dark;
+        timer.Imageobj = Object("ClockImage");
+        return timer;
+    }
+
     /// <summary>A tap on a button, then one frame.</summary>
     public static void Tap(Action button)
     {

@@ -53,12 +53,7 @@ public class BoatScene
         game.lvlclear = levelClear;
         game.Dark = dark;
 
-        Timer timer = Host.Add<Timer>("Timer");
-        timer.Timerview = Host.Add<Text>("Clock");
-        timer.staranim = Host.Add<Animator>("Stars");
-        timer.Gameoanim = gameOver;
-        timer.Dark = dark;
-        timer.Imageobj = Host.Object("ClockImage");
+        Host.Clock(gameOver, dark);
         int level = Application.loadedLevel;
         if (level == 6 || level == 8 || level == 9)
         {

@@ -7,13 +7,7 @@ public class MenuTests
 {
     static Timer Clock()
     {
-        Timer timer = Host.Add<Timer>("Timer");
-        timer.Timerview = Host.Add<Text>("Clock");
-        timer.staranim = Host.Add<Animator>("Stars");
-        timer.Gameoanim = Host.Add<Animator>("GameOver");
-        timer.Dark = Host.Add<Animator>("Dark");
-        timer.Imageobj = Host.Object("ClockImage");
-        return timer;
+        return Host.Clock(Host.Add<Animator>("GameOver"), Host.Add<Animator>("Dark"));
     }
 
     [Fact]
