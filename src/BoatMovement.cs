@@ -429,22 +429,24 @@ public class BoatMovement : MonoBehaviour
             if (GlobelValue.countcost == GlobelValue.Objcoast6 && GlobelValue.onboat6)
             {
                 ob8.SetTrigger("MovetoEast");
-
-                if (GlobelValue.Objcoast6 == 2)
+                if (GlobelValue.objectname == "object6" || GlobelValue.objectname2 == "object6")
                 {
-                    GlobelValue.eastcoastobject.Remove("m3");
-                    GlobelValue.centercoastobject.Add("m3");
+                    if (GlobelValue.Objcoast6 == 2)
+                    {
+                        GlobelValue.eastcoastobject.Remove("m3");
+                        GlobelValue.centercoastobject.Add("m3");
+                    }
+
+                    if (GlobelValue.Objcoast6 == 1)
+                    {
+
+                        GlobelValue.westcoastobject.Add("m3");
+                        GlobelValue.centercoastobject.Remove("m3");
+                    }
+
+                    GlobelValue.Objcoast6--;
+
                 }
-
-                if (GlobelValue.Objcoast6 == 1)
-                {
-
-                    GlobelValue.westcoastobject.Add("m3");
-                    GlobelValue.centercoastobject.Remove("m3");
-                }
-
-                GlobelValue.Objcoast6--;
-
             }
             if (GlobelValue.countcost == GlobelValue.Objcoast7 && GlobelValue.onboat7)
             {

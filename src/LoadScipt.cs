@@ -120,14 +120,12 @@ public class LoadScipt : MonoBehaviour
         GlobelValue.eastcoastobject.Remove("m1");
         GlobelValue.eastcoastobject.Remove("m2");
         GlobelValue.eastcoastobject.Remove("m3");
-        // Unlike the removals above, these calls add. Running Resetval again without clearing
-        // westcoastvalobject adds a second copy of each name.
-        GlobelValue.westcoastvalobject.Add("w1");
-        GlobelValue.westcoastvalobject.Add("w2");
-        GlobelValue.westcoastvalobject.Add("w3");
-        GlobelValue.westcoastvalobject.Add("m1");
-        GlobelValue.westcoastvalobject.Add("m2");
-        GlobelValue.westcoastvalobject.Add("m3");
+        GlobelValue.westcoastvalobject.Remove("w1");
+        GlobelValue.westcoastvalobject.Remove("w2");
+        GlobelValue.westcoastvalobject.Remove("w3");
+        GlobelValue.westcoastvalobject.Remove("m1");
+        GlobelValue.westcoastvalobject.Remove("m2");
+        GlobelValue.westcoastvalobject.Remove("m3");
         GlobelValue.eastcoastvalobject.Remove("w1");
         GlobelValue.eastcoastvalobject.Remove("w2");
         GlobelValue.eastcoastvalobject.Remove("w3");

@@ -29,10 +29,9 @@ public class MoveoutObject : MonoBehaviour
         obj2 = GameObject.FindGameObjectWithTag(str2).GetComponent<Animator>();
         }
         Debug.Log("Value is "+GlobelValue.Eastcoast);
-		// Both slot objects are turned back on every frame, so the SetActive(false) calls in the
-		// coroutines last only until the next Update.
-		itself.SetActive(true);
-		itself2.SetActive(true);
+		// Each slot object is shown while its seat holds a passenger, so the coroutines' hide holds.
+		itself.SetActive(str!="none");
+		itself2.SetActive(str2!="none");
     }
 
     public void objectmoveoutL() 

@@ -100,6 +100,18 @@ public class IslandTests
     }
 
     [Fact]
+    public void Level13ReturnButtonIsHiddenOnceItsSeatIsEmpty()
+    {
+        IslandScene scene = new IslandScene();
+        Host.Tap(scene.taps[0].MoveonBoat);
+        Assert.True(scene.unload.itself.activeSelf);
+        Host.Tap(scene.unload.objectmoveoutL);
+        Host.Frame();
+        Assert.False(scene.unload.itself.activeSelf);
+        Assert.False(scene.unload.itself2.activeSelf);
+    }
+
+    [Fact]
     public void Level13M1AloneToTheIslandLeavesW1WithOtherMen()
     {
         IslandScene scene = new IslandScene();

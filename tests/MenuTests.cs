@@ -96,6 +96,7 @@ public class MenuTests
         Assert.Equal(0, GlobelValue.Eastcoast);
         Assert.Empty(GlobelValue.westcoastobject);
         Assert.Empty(GlobelValue.eastcoastobject);
+        Assert.Empty(GlobelValue.westcoastvalobject);
         Assert.Equal(180f, GlobelValue.Timeview);
     }
 
