@@ -1,5 +1,5 @@
 // Stand-in for the Unity UI widgets the game scripts read and write (a label's text, a toggle's
-// state) and for the UnityEngine.Audio namespace that AudioManager imports.
+// state).
 namespace UnityEngine.UI
 {
     public class Text : Component
@@ -10,13 +10,5 @@ namespace UnityEngine.UI
     public class Toggle : Component
     {
         public bool isOn;
-    }
-}
-
-namespace UnityEngine.Audio
-{
-    /// <summary>No script uses it; a namespace is only there while it holds a type.</summary>
-    public class AudioMixer
-    {
     }
 }
