@@ -2,8 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using System;
-using System.Diagnostics;
 
 /// <summary>
 /// Drives one bank's boat button. It moves the boat and passengers, updates the per-level counts
@@ -39,10 +37,10 @@ public class ObjectMoveLeft : MonoBehaviour
         // The seat names are re-read every frame, so obj1 and obj2 track whatever the boat
         // currently holds. When a seat reads "none", the previous Animator reference is kept.
         name = GlobelValue.objectname;
-        UnityEngine.Debug.Log("Place 1 " + name);
+        Debug.Log("Place 1 " + name);
 
         name2 = GlobelValue.objectname2;
-        UnityEngine.Debug.Log("Place 2 " + name2);
+        Debug.Log("Place 2 " + name2);
 
         if (name != "none")
         {
@@ -476,30 +474,30 @@ public class ObjectMoveLeft : MonoBehaviour
 
             if (Application.loadedLevel == 6)
             {
-                UnityEngine.Debug.Log("TimeLeft is " + GlobelValue.totalTime);
+                Debug.Log("TimeLeft is " + GlobelValue.totalTime);
                 // The sand clock runs for a fraction of the crossing cost rather than the full
                 // cost. For example, timetaken 10 gives 10 * 6.6 / 100 = 0.66 seconds of
                 // animation. totalTime itself was already lowered by the whole 10 in TimerCal.
                 float TimeLeft = (GlobelValue.timetaken * 6.6f) / 100;
-                UnityEngine.Debug.Log(TimeLeft);
+                Debug.Log(TimeLeft);
                 StartCoroutine(MyTimer(TimeLeft));
             }
             if (Application.loadedLevel == 8)
             {
-                UnityEngine.Debug.Log("TimeLeft is " + GlobelValue.totalTime);
+                Debug.Log("TimeLeft is " + GlobelValue.totalTime);
                 // On level 8 TimerCal always sets timetaken to 2, so this is always 2 * 6.4 / 100
                 // = 0.128 seconds.
                 float TimeLeft = (GlobelValue.timetaken * 6.4f) / 100;
-                UnityEngine.Debug.Log(TimeLeft);
+                Debug.Log(TimeLeft);
                 StartCoroutine(MyTimer(TimeLeft));
             }
             if (Application.loadedLevel == 9)
             {
-                UnityEngine.Debug.Log("TimeLeft is " + GlobelValue.totalTime);
+                Debug.Log("TimeLeft is " + GlobelValue.totalTime);
                 // On level 9 eastward crossings scale by 4.0. For example, timetaken 12 gives 0.48
                 // seconds.
                 float TimeLeft = (GlobelValue.timetaken * 4.0f) / 100;
-                UnityEngine.Debug.Log(TimeLeft);
+                Debug.Log(TimeLeft);
                 StartCoroutine(MyTimer(TimeLeft));
             }
             CheckCondition();
@@ -898,34 +896,34 @@ public class ObjectMoveLeft : MonoBehaviour
 
             if (Application.loadedLevel == 6)
             {
-                UnityEngine.Debug.Log("TimeLeft is " + GlobelValue.totalTime);
+                Debug.Log("TimeLeft is " + GlobelValue.totalTime);
                 float TimeLeft = (GlobelValue.timetaken * 6.6f) / 100;
-                UnityEngine.Debug.Log(TimeLeft);
+                Debug.Log(TimeLeft);
                 StartCoroutine(MyTimer(TimeLeft));
             }
             if (Application.loadedLevel == 8)
             {
-                UnityEngine.Debug.Log("TimeLeft is " + GlobelValue.totalTime);
+                Debug.Log("TimeLeft is " + GlobelValue.totalTime);
                 float TimeLeft = (GlobelValue.timetaken * 6.4f) / 100;
-                UnityEngine.Debug.Log(TimeLeft);
+                Debug.Log(TimeLeft);
                 StartCoroutine(MyTimer(TimeLeft));
             }
             if (Application.loadedLevel == 9)
             {
-                UnityEngine.Debug.Log("TimeLeft is " + GlobelValue.totalTime);
+                Debug.Log("TimeLeft is " + GlobelValue.totalTime);
                 // On level 9 westward crossings scale by 3.3, not the 4.0 used eastward. For
                 // example, timetaken 12 gives about 0.396 seconds.
                 float TimeLeft = (GlobelValue.timetaken * 3.3f) / 100;
-                UnityEngine.Debug.Log(TimeLeft);
+                Debug.Log(TimeLeft);
                 StartCoroutine(MyTimer(TimeLeft));
             }
             // The Val1 to Val4 logging after CheckCondition shows the totals that the level 2 rule
             // has just been judged on.
             CheckCondition();
-            UnityEngine.Debug.Log("Value 1" + GlobelValue.Val1);
-            UnityEngine.Debug.Log("Value 2" + GlobelValue.Val2);
-            UnityEngine.Debug.Log("Value 3" + GlobelValue.Val3);
-            UnityEngine.Debug.Log("Value 4" + GlobelValue.Val4);
+            Debug.Log("Value 1" + GlobelValue.Val1);
+            Debug.Log("Value 2" + GlobelValue.Val2);
+            Debug.Log("Value 3" + GlobelValue.Val3);
+            Debug.Log("Value 4" + GlobelValue.Val4);
         }
     }
 
@@ -1783,9 +1781,9 @@ public class ObjectMoveLeft : MonoBehaviour
     IEnumerator MyTimer(float timed)
     {
         SandClock.speed = 1;
-        UnityEngine.Debug.Log("yes it is Playing");
+        Debug.Log("yes it is Playing");
         yield return new WaitForSeconds(timed);
-        UnityEngine.Debug.Log("yes it is Played for : " + timed);
+        Debug.Log("yes it is Played for : " + timed);
         SandClock.speed = 0;
     }
 }
