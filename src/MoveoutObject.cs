@@ -16,22 +16,22 @@ public class MoveoutObject : MonoBehaviour
 	public GameObject itself,itself2;
     void Update() 
     {  
-        string str=GlobelValue.objectname;
-        string str2=GlobelValue.objectname2;
-        if (str!="none")
+        string seatname=GlobelValue.objectname;
+        string seatname2=GlobelValue.objectname2;
+        if (seatname!="none")
         {
         // Each frame the tag is looked up from the stored name; "none" keeps the last Animator
         // found, and an unknown tag throws.
-        obj1 = GameObject.FindGameObjectWithTag(str).GetComponent<Animator>();
+        obj1 = GameObject.FindGameObjectWithTag(seatname).GetComponent<Animator>();
         }
-        if (str2!="none")
+        if (seatname2!="none")
         {
-        obj2 = GameObject.FindGameObjectWithTag(str2).GetComponent<Animator>();
+        obj2 = GameObject.FindGameObjectWithTag(seatname2).GetComponent<Animator>();
         }
         Debug.Log("Value is "+GlobelValue.Eastcoast);
 		// Each slot object is shown while its seat holds a passenger, so the coroutines' hide holds.
-		itself.SetActive(str!="none");
-		itself2.SetActive(str2!="none");
+		itself.SetActive(seatname!="none");
+		itself2.SetActive(seatname2!="none");
     }
 
     public void objectmoveoutL() 

@@ -18,7 +18,7 @@ public class ObjectMoveLeft : MonoBehaviour
     private Animator obj1, obj2;
     public Animator Boatanim, GameOveranim, Dark, but;
     public Animator SandClock;
-    private string name, name2;
+    private string seatname, seatname2;
 
     // Start is called before the first frame update
     void Start()
@@ -27,8 +27,8 @@ public class ObjectMoveLeft : MonoBehaviour
         SandClock.speed = 0;
         // "none" is the empty-seat value shared with GlobelValue.objectname and objectname2.
         // Update skips the tag lookup for it.
-        name = "none";
-        name2 = "none";
+        seatname = "none";
+        seatname2 = "none";
     }
 
     // Update is called once per frame
@@ -36,22 +36,22 @@ public class ObjectMoveLeft : MonoBehaviour
     {
         // The seat names are re-read every frame, so obj1 and obj2 track whatever the boat
         // currently holds. When a seat reads "none", the previous Animator reference is kept.
-        name = GlobelValue.objectname;
-        Debug.Log("Place 1 " + name);
+        seatname = GlobelValue.objectname;
+        Debug.Log("Place 1 " + seatname);
 
-        name2 = GlobelValue.objectname2;
-        Debug.Log("Place 2 " + name2);
+        seatname2 = GlobelValue.objectname2;
+        Debug.Log("Place 2 " + seatname2);
 
-        if (name != "none")
+        if (seatname != "none")
         {
             // The seat name is used directly as a Unity tag, so each passenger object must carry a
             // tag spelled exactly like its name, such as "Thief1".
-            obj1 = GameObject.FindGameObjectWithTag(name).GetComponent<Animator>();
+            obj1 = GameObject.FindGameObjectWithTag(seatname).GetComponent<Animator>();
         }
 
-        if (name2 != "none")
+        if (seatname2 != "none")
         {
-            obj2 = GameObject.FindGameObjectWithTag(name2).GetComponent<Animator>();
+            obj2 = GameObject.FindGameObjectWithTag(seatname2).GetComponent<Animator>();
         }
 
     }
