@@ -7,12 +7,10 @@ using UnityEngine.SceneManagement;
 /// </summary>
 public class AudioManager : MonoBehaviour
 {
-    float Vol;
     public AudioSource aud;
 
     private void Awake()
     {
-        // ===========DEISABLE DOUBLE AUDIO
         GameObject[] objs = GameObject.FindGameObjectsWithTag("AudioPlayer");
         // A second tagged AudioPlayer means one already exists, so this copy removes itself.
         if (objs.Length > 1)
@@ -33,8 +31,7 @@ public class AudioManager : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        Vol = PlayerPrefs.GetFloat("SystemVol");
-        aud.volume = Vol;
+        aud.volume = PlayerPrefs.GetFloat("SystemVol");
     }
 
 }

@@ -23,8 +23,7 @@ public class DateandTime : MonoBehaviour
 		}
 		else if(PlayerPrefs.HasKey("LastLoginDate"))
 		{
-			string next1;
-			next1=PlayerPrefs.GetString("LastLoginDate");
+			string next1=PlayerPrefs.GetString("LastLoginDate");
 			// The date is compared as a "yyyy/MM/dd" string, so several launches on one day add
 			// only once.
 			if (next1 !=DateTimes)

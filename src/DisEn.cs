@@ -17,11 +17,10 @@ public class DisEn : MonoBehaviour
 	void Start () 
 	{
 		string ToStar="ToTStar" + number;
-        float n=0;
         if (!PlayerPrefs.HasKey(ToStar))
         {
             // Seeds 0 so the level reads as locked and starless until a score is saved.
-            PlayerPrefs.SetFloat(ToStar,n);
+            PlayerPrefs.SetFloat(ToStar,0);
 
         }
         Debug.Log("CCCCc"+PlayerPrefs.GetFloat("ToTStar1"));
@@ -37,8 +36,7 @@ public class DisEn : MonoBehaviour
 	 public void StarView()
     {
         string ToStar="ToTStar" + number;
-        float valss;
-        valss=PlayerPrefs.GetFloat(ToStar);
+        float valss=PlayerPrefs.GetFloat(ToStar);
         // Any score above 0 unlocks the button; the overlay is never re-enabled here.
         if (valss>0)
         {

@@ -9,7 +9,6 @@ using UnityEngine.UI;
 public class GameSript : MonoBehaviour {
 
 	public int totalobject;
-	GameObject obgroup;
 	public Animator lvlclear;
 	public Animator Dark;
 	public float WinTotal;
@@ -38,7 +37,7 @@ public class GameSript : MonoBehaviour {
 			// starts with 3 and 3 on the West and 0 and 0 on the East.
 			GlobelValue.Val1 = 16;
 			GlobelValue.Val2 = 16;
-			GlobelValue.Val3 = 0; ;
+			GlobelValue.Val3 = 0;
 			GlobelValue.Val4 = 0;
 			Debug.Log ("Val1 is" + GlobelValue.Val1);
 			Debug.Log ("Val2 is" + GlobelValue.Val2);

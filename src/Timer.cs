@@ -22,11 +22,10 @@ public class Timer : MonoBehaviour
         no = Application.loadedLevel;
         Imageobj.SetActive(false);
         LVLname = "ToTStar" + no;
-        float val = 0;
         // Starts each level's key at 0 stars so that later comparisons have a value to read.
         if (!PlayerPrefs.HasKey(LVLname))
         {
-            PlayerPrefs.SetFloat(LVLname, val);
+            PlayerPrefs.SetFloat(LVLname, 0);
         }
         Debug.Log("LVL"+PlayerPrefs.GetFloat(LVLname));
     }
@@ -46,7 +45,7 @@ public class Timer : MonoBehaviour
         {
             // Counts down in real seconds. For example, at 60 frames per second each frame takes
             // off about 0.0167.
-            GlobelValue.Timeview -= 1f * Time.deltaTime;
+            GlobelValue.Timeview -= Time.deltaTime;
             Timerview.text = GlobelValue.Timeview.ToString("f0");
             // This check runs again on every frame while the timer is not paused and time is at or
             // below zero, so the triggers fire again each frame.

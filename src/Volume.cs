@@ -37,8 +37,7 @@ public class Volume : MonoBehaviour
 
     public void Mute()
     {
-        float val = 0;
-        PlayerPrefs.SetFloat("SystemVol", val);
+        PlayerPrefs.SetFloat("SystemVol", 0);
 
     }
     public void Unmute()

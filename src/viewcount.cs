@@ -16,7 +16,6 @@ public class viewcount : MonoBehaviour
     void Update()
     {
 
-       float val= PlayerPrefs.GetFloat("PlayerSolutionc");
-        counttext.text = val.ToString();
+        counttext.text = PlayerPrefs.GetFloat("PlayerSolutionc").ToString();
     }
 }
