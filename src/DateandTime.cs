@@ -13,26 +13,26 @@ public class DateandTime : MonoBehaviour
 	void Start ()
 	{
 		float CountVal=0;
-		string DateTimes = System.DateTime.Now.ToString("yyyy/MM/dd");
+		string today = System.DateTime.Now.ToString("yyyy/MM/dd");
 		if (!PlayerPrefs.HasKey("LastLoginDate"))
 		{
 			
-			PlayerPrefs.SetString("LastLoginDate",DateTimes);
+			PlayerPrefs.SetString("LastLoginDate",today);
 			PlayerPrefs.SetFloat("PlayerSolutionc",3);
 			Debug.Log("yes is not");
 		}
 		else if(PlayerPrefs.HasKey("LastLoginDate"))
 		{
-			string next1=PlayerPrefs.GetString("LastLoginDate");
+			string lastdate=PlayerPrefs.GetString("LastLoginDate");
 			// The date is compared as a "yyyy/MM/dd" string, so several launches on one day add
 			// only once.
-			if (next1 !=DateTimes)
+			if (lastdate !=today)
 			{
 				
 				CountVal=PlayerPrefs.GetFloat("PlayerSolutionc");
 				CountVal++;
 				PlayerPrefs.SetFloat("PlayerSolutionc",CountVal);
-				PlayerPrefs.SetString("LastLoginDate",DateTimes);
+				PlayerPrefs.SetString("LastLoginDate",today);
 				
 				
 			}

@@ -16,11 +16,11 @@ public class DisEn : MonoBehaviour
 
 	void Start () 
 	{
-		string ToStar="ToTStar" + number;
-        if (!PlayerPrefs.HasKey(ToStar))
+		string starkey="ToTStar" + number;
+        if (!PlayerPrefs.HasKey(starkey))
         {
             // Seeds 0 so the level reads as locked and starless until a score is saved.
-            PlayerPrefs.SetFloat(ToStar,0);
+            PlayerPrefs.SetFloat(starkey,0);
 
         }
         Debug.Log("CCCCc"+PlayerPrefs.GetFloat("ToTStar1"));
@@ -35,26 +35,26 @@ public class DisEn : MonoBehaviour
 
 	 public void StarView()
     {
-        string ToStar="ToTStar" + number;
-        float valss=PlayerPrefs.GetFloat(ToStar);
+        string starkey="ToTStar" + number;
+        float stars=PlayerPrefs.GetFloat(starkey);
         // Any score above 0 unlocks the button; the overlay is never re-enabled here.
-        if (valss>0)
+        if (stars>0)
         {
             lockbutton.SetActive(false);
         }
 
         // The star objects are hidden as stars are earned, and exact float equality is used, so
         // only 1, 2 or 3 change them; anything else shows all three.
-        if (valss==1)
+        if (stars==1)
         {
             star1.SetActive(false);
         }
-        else if (valss==2)
+        else if (stars==2)
         {
             star1.SetActive(false);
             star2.SetActive(false);
         }
-        else if (valss==3)
+        else if (stars==3)
         {
             star1.SetActive(false);
             star2.SetActive(false);

@@ -13,21 +13,21 @@ public class Timer : MonoBehaviour
     public Animator Gameoanim;
     public Animator Dark;
     public GameObject Imageobj;
-    int no;
+    int levelno;
 
-    string LVLname = "ToTStar";
+    string starkey = "ToTStar";
     // Start is called before the first frame update
     void Start()
     {
-        no = Application.loadedLevel;
+        levelno = Application.loadedLevel;
         Imageobj.SetActive(false);
-        LVLname = "ToTStar" + no;
+        starkey = "ToTStar" + levelno;
         // Starts each level's key at 0 stars so that later comparisons have a value to read.
-        if (!PlayerPrefs.HasKey(LVLname))
+        if (!PlayerPrefs.HasKey(starkey))
         {
-            PlayerPrefs.SetFloat(LVLname, 0);
+            PlayerPrefs.SetFloat(starkey, 0);
         }
-        Debug.Log("LVL"+PlayerPrefs.GetFloat(LVLname));
+        Debug.Log("LVL"+PlayerPrefs.GetFloat(starkey));
     }
 
     // Update is called once per frame
@@ -63,8 +63,8 @@ public class Timer : MonoBehaviour
         {
 
             float time = GlobelValue.Timeview;
-            no = Application.loadedLevel;
-            LVLname = "ToTStar" + no;
+            levelno = Application.loadedLevel;
+            starkey = "ToTStar" + levelno;
             // Star bands by seconds left: 1 to 60 gives one star, 61 to 120 gives two, above 120
             // gives three. A time of exactly 0 gives none.
             if (time > 0f && time <= 60f)
@@ -73,26 +73,26 @@ public class Timer : MonoBehaviour
                 staranim.SetTrigger("OneStar");
                 // The write happens only when the stored value is at or below the new count, so a
                 // lower result never replaces a better one.
-                if (PlayerPrefs.GetFloat(LVLname) <= 1)
+                if (PlayerPrefs.GetFloat(starkey) <= 1)
                 {
-                    PlayerPrefs.SetFloat(LVLname, 1f);
+                    PlayerPrefs.SetFloat(starkey, 1f);
                 }
             } else if(time > 60f && time <= 120f)
             {
                 Debug.Log("twostar");
                 staranim.SetTrigger("TwoStar");
-                if (PlayerPrefs.GetFloat(LVLname) <= 2)
+                if (PlayerPrefs.GetFloat(starkey) <= 2)
                 {
-                    PlayerPrefs.SetFloat(LVLname, 2f);
+                    PlayerPrefs.SetFloat(starkey, 2f);
                 }
             }
             else if (time > 120f)
             {
                 Debug.Log("threestar");
                 staranim.SetTrigger("ThreeStar");
-                if (PlayerPrefs.GetFloat(LVLname) <= 3)
+                if (PlayerPrefs.GetFloat(starkey) <= 3)
                 {
-                    PlayerPrefs.SetFloat(LVLname, 3f);
+                    PlayerPrefs.SetFloat(starkey, 3f);
                 }
             }
 

@@ -140,7 +140,7 @@ public class boatmove : MonoBehaviour {
 	public void CheckObject(){
 		if (Application.loadedLevel == 1) {
 			if (GlobelValue.westcoastobject.Contains ("Sheep") && GlobelValue.westcoastobject.Contains ("Wolf")) {
-				StartCoroutine (diablepair2 (1.0f));
+				StartCoroutine (disablepair2 (1.0f));
 				GameEating.SetTrigger ("WWtoSW");
 				Dark.SetTrigger ("End");
 				GameOveranim.SetTrigger ("GameOver");
@@ -150,7 +150,7 @@ public class boatmove : MonoBehaviour {
 			if (GlobelValue.westcoastobject.Contains ("Dog") && GlobelValue.westcoastobject.Contains ("Wolf")) {
 
 				Debug.Log ("yes it contain dog and wolf");
-				StartCoroutine (diablepair3 (1.0f));
+				StartCoroutine (disablepair3 (1.0f));
 				GameEating.SetTrigger ("WWtoDW");
 				Dark.SetTrigger ("End");
 				GameOveranim.SetTrigger ("GameOver");
@@ -159,14 +159,14 @@ public class boatmove : MonoBehaviour {
 			}
 
 			if (GlobelValue.eastcoastobject.Contains ("Sheep") && GlobelValue.eastcoastobject.Contains ("Wolf")) {
-				StartCoroutine (diablepair2 (1.0f));
+				StartCoroutine (disablepair2 (1.0f));
 				GameEating.SetTrigger ("WEtoSE");
 				Dark.SetTrigger ("End");
 				GameOveranim.SetTrigger ("GameOver");
 				GlobelValue.TimePause = false;
 			}
 			if (GlobelValue.eastcoastobject.Contains ("Dog") && GlobelValue.eastcoastobject.Contains ("Wolf")) {
-				StartCoroutine (diablepair3 (1.0f));
+				StartCoroutine (disablepair3 (1.0f));
 				GameEating.SetTrigger ("WEtoDE");
 				Dark.SetTrigger ("End");
 				GameOveranim.SetTrigger ("GameOver");
@@ -174,14 +174,14 @@ public class boatmove : MonoBehaviour {
 			}
 			// With a dog on the same bank, sheep and cabbage are allowed together.
 			if (GlobelValue.westcoastobject.Contains ("Dog") == false && GlobelValue.westcoastobject.Contains ("Sheep") && GlobelValue.westcoastobject.Contains ("Cabbage")) {
-				StartCoroutine (diablepair1 (1.0f));
+				StartCoroutine (disablepair1 (1.0f));
 				GameEating.SetTrigger ("SWtoCW");
 				Dark.SetTrigger ("End");
 				GameOveranim.SetTrigger ("GameOver");
 				GlobelValue.TimePause = false;
 			}
 			if (GlobelValue.eastcoastobject.Contains ("Dog") == false && GlobelValue.eastcoastobject.Contains ("Sheep") && GlobelValue.eastcoastobject.Contains ("Cabbage")) {
-				StartCoroutine (diablepair1 (1.0f));
+				StartCoroutine (disablepair1 (1.0f));
 				GameEating.SetTrigger ("SEtoCE");
 				Dark.SetTrigger ("End");
 				GameOveranim.SetTrigger ("GameOver");
@@ -191,7 +191,7 @@ public class boatmove : MonoBehaviour {
 		if (Application.loadedLevelName == "Level1") {
 			//Dog & sheep dark logic
 			if (GlobelValue.westcoastobject.Contains ("Sheep") && GlobelValue.westcoastobject.Contains ("Dog")) {
-				StartCoroutine (diablepair4 (1.0f));
+				StartCoroutine (disablepair4 (1.0f));
 				GameEating.SetTrigger ("DWtoSW");
 				Dark.SetTrigger ("End");
 				GameOveranim.SetTrigger ("GameOver");
@@ -199,7 +199,7 @@ public class boatmove : MonoBehaviour {
 
 			}
 			if (GlobelValue.eastcoastobject.Contains ("Sheep") && GlobelValue.eastcoastobject.Contains ("Dog")) {
-				StartCoroutine (diablepair4 (1.0f));
+				StartCoroutine (disablepair4 (1.0f));
 				GameEating.SetTrigger ("DEtoSE");
 				Dark.SetTrigger ("End");
 				GameOveranim.SetTrigger ("GameOver");
@@ -210,14 +210,14 @@ public class boatmove : MonoBehaviour {
 			// With the dog present this case is already a loss through the sheep-and-dog rule
 			// above.
 			if (GlobelValue.westcoastobject.Contains("Dog")== false&&GlobelValue.westcoastobject.Contains ("Sheep") && GlobelValue.westcoastobject.Contains ("Cabbage")) {
-				StartCoroutine (diablepair1 (1.0f));
+				StartCoroutine (disablepair1 (1.0f));
 				GameEating.SetTrigger ("SWtoCW");
 				Dark.SetTrigger ("End");
 				GameOveranim.SetTrigger ("GameOver");
 				GlobelValue.TimePause = false;
 			}
 			if (GlobelValue.eastcoastobject.Contains ("Dog")== false&&GlobelValue.eastcoastobject.Contains ("Sheep") && GlobelValue.eastcoastobject.Contains ("Cabbage")) {
-				StartCoroutine (diablepair1 (1.0f));
+				StartCoroutine (disablepair1 (1.0f));
 				GameEating.SetTrigger ("SEtoCE");
 				Dark.SetTrigger ("End");
 				GameOveranim.SetTrigger ("GameOver");
@@ -231,13 +231,13 @@ public class boatmove : MonoBehaviour {
 	/// The eaten pair is hidden one second after the triggers fire, not at once. By the pairs each
 	/// coroutine serves, ob1 to ob4 are cabbage, sheep, wolf and dog.
 	/// </summary>
-	IEnumerator diablepair1(float timed){
+	IEnumerator disablepair1(float timed){
 		yield return new WaitForSeconds (timed);
 		ob2.SetActive (false);
 		ob1.SetActive (false);
 
 	}
-	IEnumerator diablepair2(float timed){
+	IEnumerator disablepair2(float timed){
 		yield return new WaitForSeconds (timed);
 		ob2.SetActive (false);
 		// ob3 is hidden only on build index 1, the only level here with a wolf.
@@ -245,14 +245,14 @@ public class boatmove : MonoBehaviour {
 			ob3.SetActive (false);
 		}
 	}
-	IEnumerator diablepair3(float timed){
+	IEnumerator disablepair3(float timed){
 		yield return new WaitForSeconds (timed);
 		if (Application.loadedLevel == 1) {
 			ob3.SetActive (false);
 		}
 		ob4.SetActive (false);
 	}
-	IEnumerator diablepair4(float timed){
+	IEnumerator disablepair4(float timed){
 		yield return new WaitForSeconds (timed);
 		ob2.SetActive (false);
 		ob4.SetActive (false);

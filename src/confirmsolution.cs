@@ -19,18 +19,18 @@ public class confirmsolution : MonoBehaviour
 
     public void Checksolutioncount()
     {
-        float soluchecko = PlayerPrefs.GetFloat("PlayerSolutionc");
+        float solutioncount = PlayerPrefs.GetFloat("PlayerSolutionc");
         // Only a positive count opens the solution and spends a view, for example 3 to 2. At zero,
         // Solutioncounto shows instead. Both branches play the ad.
-        if (soluchecko > 0)
+        if (solutioncount > 0)
         {
             solutionPan.SetActive(true);
             warningmenu.SetActive(false);
-            soluchecko--;
-            PlayerPrefs.SetFloat("PlayerSolutionc", soluchecko);
+            solutioncount--;
+            PlayerPrefs.SetFloat("PlayerSolutionc", solutioncount);
             Admanager.Instance.showvideo();
         }
-        else if (soluchecko <= 0)
+        else if (solutioncount <= 0)
         {
             solutionPan.SetActive(false);
             Solutioncounto.SetActive(true);
