@@ -45,54 +45,54 @@ public class FuelTRansfer : MonoBehaviour
 		}
 	}
 	/// <summary>
-	/// t1–t3 pick the giver (val1) and t4–t6 the receiver (val2); the first toggle on wins, and
-	/// with none on the slot is "none".
+	/// t1–t3 pick the giver (giverheli) and t4–t6 the receiver (receiverheli); the first toggle on
+	/// wins, and with none on the slot is "none".
 	/// </summary>
 	public void selectedHeli()
     {
         if (t1.isOn)
         {
-            GlobelValue.val1="Heli1";
+            GlobelValue.giverheli="Heli1";
         }
         else if(t2.isOn)
         {
-            GlobelValue.val1="Heli2";
+            GlobelValue.giverheli="Heli2";
         }
         else if(t3.isOn)
         {
-           GlobelValue.val1="Heli3"; 
+           GlobelValue.giverheli="Heli3"; 
         }
         else
         {
-            GlobelValue.val1="none";
+            GlobelValue.giverheli="none";
         }
         if (t4.isOn)
         {
-           GlobelValue.val2="Heli1"; 
+           GlobelValue.receiverheli="Heli1"; 
         }
         else if (t5.isOn)
         {
-            GlobelValue.val2="Heli2";
+            GlobelValue.receiverheli="Heli2";
         }
         else if (t6.isOn)
         {
-            GlobelValue.val2="Heli3";
+            GlobelValue.receiverheli="Heli3";
         }
          else
         {
-            GlobelValue.val2="none";
+            GlobelValue.receiverheli="none";
         }
-        Debug.Log(GlobelValue.val1);
-        Debug.Log(GlobelValue.val2);
+        Debug.Log(GlobelValue.giverheli);
+        Debug.Log(GlobelValue.receiverheli);
         Debug.Log(GlobelValue.totalFuel1);
         Debug.Log(GlobelValue.totalFuel2);
         Debug.Log(GlobelValue.totalFuel3);
     }
 
     /// <summary>
-    /// Moves 25 fuel from val1 to val2 only when both helicopters are on the same step and both
-    /// tanks are below the start value (200 in scene 11, 300 in scene 12). Example: 150 and 150
-    /// become 125 and 175.
+    /// Moves 25 fuel from giverheli to receiverheli only when both helicopters are on the same step
+    /// and both tanks are below the start value (200 in scene 11, 300 in scene 12). Example: 150 and
+    /// 150 become 125 and 175.
     /// </summary>
     public void transferfuel() 
 	{
@@ -102,12 +102,12 @@ public class FuelTRansfer : MonoBehaviour
 			// giver can go negative.
 			if (GlobelValue.totalFuel1<200 && GlobelValue.totalFuel2<200)
 			{
-			if (GlobelValue.Hel1stepno == GlobelValue.Hel2stepno && GlobelValue.val1 == "Heli1" && GlobelValue.val2 == "Heli2")
+			if (GlobelValue.Hel1stepno == GlobelValue.Hel2stepno && GlobelValue.giverheli == "Heli1" && GlobelValue.receiverheli == "Heli2")
 				{
 					GlobelValue.totalFuel1-=25;
 					GlobelValue.totalFuel2+=25;
 				}	
-			if (GlobelValue.Hel1stepno == GlobelValue.Hel2stepno && GlobelValue.val1 == "Heli2" && GlobelValue.val2 == "Heli1")
+			if (GlobelValue.Hel1stepno == GlobelValue.Hel2stepno && GlobelValue.giverheli == "Heli2" && GlobelValue.receiverheli == "Heli1")
 				{
 					GlobelValue.totalFuel2-=25;
 					GlobelValue.totalFuel1+=25;
@@ -115,12 +115,12 @@ public class FuelTRansfer : MonoBehaviour
 			}
 			if (GlobelValue.totalFuel1<200 && GlobelValue.totalFuel3<200)
 			{
-			if (GlobelValue.Hel1stepno == GlobelValue.Hel3stepno && GlobelValue.val1 == "Heli1" && GlobelValue.val2 == "Heli3")
+			if (GlobelValue.Hel1stepno == GlobelValue.Hel3stepno && GlobelValue.giverheli == "Heli1" && GlobelValue.receiverheli == "Heli3")
 				{
 					GlobelValue.totalFuel1-=25;
 					GlobelValue.totalFuel3+=25;
 				}	
-			if (GlobelValue.Hel3stepno == GlobelValue.Hel1stepno && GlobelValue.val1 == "Heli3" && GlobelValue.val2 == "Heli1")
+			if (GlobelValue.Hel3stepno == GlobelValue.Hel1stepno && GlobelValue.giverheli == "Heli3" && GlobelValue.receiverheli == "Heli1")
 				{
 					GlobelValue.totalFuel3-=25;
 					GlobelValue.totalFuel1+=25;
@@ -128,12 +128,12 @@ public class FuelTRansfer : MonoBehaviour
 			}
 			if (GlobelValue.totalFuel2<200 && GlobelValue.totalFuel3<200)
 			{
-			if (GlobelValue.Hel3stepno == GlobelValue.Hel2stepno && GlobelValue.val1 == "Heli2" && GlobelValue.val2 == "Heli3")
+			if (GlobelValue.Hel3stepno == GlobelValue.Hel2stepno && GlobelValue.giverheli == "Heli2" && GlobelValue.receiverheli == "Heli3")
 				{
 					GlobelValue.totalFuel2-=25;
 					GlobelValue.totalFuel3+=25;
 				}	
-			if (GlobelValue.Hel2stepno == GlobelValue.Hel3stepno && GlobelValue.val1 == "Heli3" && GlobelValue.val2 == "Heli2")
+			if (GlobelValue.Hel2stepno == GlobelValue.Hel3stepno && GlobelValue.giverheli == "Heli3" && GlobelValue.receiverheli == "Heli2")
 				{
 					GlobelValue.totalFuel3-=25;
 					GlobelValue.totalFuel2+=25;
@@ -144,12 +144,12 @@ public class FuelTRansfer : MonoBehaviour
 		{
 			if (GlobelValue.totalFuel1<300 && GlobelValue.totalFuel2<300)
 			{
-				if (GlobelValue.Hel1stepno == GlobelValue.Hel2stepno && GlobelValue.val1 == "Heli1" && GlobelValue.val2 == "Heli2")
+				if (GlobelValue.Hel1stepno == GlobelValue.Hel2stepno && GlobelValue.giverheli == "Heli1" && GlobelValue.receiverheli == "Heli2")
 				{
 					GlobelValue.totalFuel1-=25;
 					GlobelValue.totalFuel2+=25;
 				}	
-				if (GlobelValue.Hel1stepno == GlobelValue.Hel2stepno && GlobelValue.val1 == "Heli2" && GlobelValue.val2 == "Heli1")
+				if (GlobelValue.Hel1stepno == GlobelValue.Hel2stepno && GlobelValue.giverheli == "Heli2" && GlobelValue.receiverheli == "Heli1")
 				{
 					GlobelValue.totalFuel2-=25;
 					GlobelValue.totalFuel1+=25;
@@ -157,12 +157,12 @@ public class FuelTRansfer : MonoBehaviour
 			}
 			if (GlobelValue.totalFuel1<300 && GlobelValue.totalFuel3<300)
 			{
-				if (GlobelValue.Hel1stepno == GlobelValue.Hel3stepno && GlobelValue.val1 == "Heli1" && GlobelValue.val2 == "Heli3")
+				if (GlobelValue.Hel1stepno == GlobelValue.Hel3stepno && GlobelValue.giverheli == "Heli1" && GlobelValue.receiverheli == "Heli3")
 				{
 					GlobelValue.totalFuel1-=25;
 					GlobelValue.totalFuel3+=25;
 				}	
-				if (GlobelValue.Hel3stepno == GlobelValue.Hel1stepno && GlobelValue.val1 == "Heli3" && GlobelValue.val2 == "Heli1")
+				if (GlobelValue.Hel3stepno == GlobelValue.Hel1stepno && GlobelValue.giverheli == "Heli3" && GlobelValue.receiverheli == "Heli1")
 				{
 					GlobelValue.totalFuel3-=25;
 					GlobelValue.totalFuel1+=25;
@@ -170,12 +170,12 @@ public class FuelTRansfer : MonoBehaviour
 			}
 			if (GlobelValue.totalFuel2<300 && GlobelValue.totalFuel3<300)
 			{
-				if (GlobelValue.Hel3stepno == GlobelValue.Hel2stepno && GlobelValue.val1 == "Heli2" && GlobelValue.val2 == "Heli3")
+				if (GlobelValue.Hel3stepno == GlobelValue.Hel2stepno && GlobelValue.giverheli == "Heli2" && GlobelValue.receiverheli == "Heli3")
 				{
 					GlobelValue.totalFuel2-=25;
 					GlobelValue.totalFuel3+=25;
 				}	
-				if (GlobelValue.Hel2stepno == GlobelValue.Hel3stepno && GlobelValue.val1 == "Heli3" && GlobelValue.val2 == "Heli2")
+				if (GlobelValue.Hel2stepno == GlobelValue.Hel3stepno && GlobelValue.giverheli == "Heli3" && GlobelValue.receiverheli == "Heli2")
 				{
 					GlobelValue.totalFuel3-=25;
 					GlobelValue.totalFuel2+=25;

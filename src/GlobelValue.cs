@@ -78,8 +78,8 @@ public class GlobelValue : MonoBehaviour {
 	public static int Hel2stepno=0;
 	public static int Hel3stepno=0;
 
-	public static string val1="none";
-	public static string val2="none";
+	public static string giverheli="none";
+	public static string receiverheli="none";
 
 	public static bool addflag1=false;
 	public static bool addflag2=false;

@@ -174,8 +174,8 @@ public class LoadScipt : MonoBehaviour
         GlobelValue.Hel2stepno = 0;
         GlobelValue.Hel3stepno = 0;
 
-        GlobelValue.val1 = "none";
-        GlobelValue.val2 = "none";
+        GlobelValue.giverheli = "none";
+        GlobelValue.receiverheli = "none";
         GlobelValue.addflag1 = false;
         GlobelValue.addflag2 = false;
         GlobelValue.addflag3 = false;
