@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// Runs the boat trips and bank bookkeeping. countcost is the boat's bank: 0 west, 1 centre, 2
-/// east. Objcoast1 to Objcoast8 hold each character's bank on the same scale. The characters
+/// Runs the boat trips and bank bookkeeping. boatcoastno is the boat's bank: 0 west, 1 centre, 2
+/// east. Objcoastno1 to Objcoastno8 hold each character's bank on the same scale. The characters
 /// object1 to object8 appear in the bank lists as w1, m1, w2, m2, w3, m3, w4, m4, and are animated
 /// by ob3 to ob10 in that order.
 /// </summary>
@@ -53,9 +53,9 @@ public class BoatMovement : MonoBehaviour
     public void MovetoLeft()
     {
 
-        // Moves the boat one bank east and raises countcost by one. A character travels only when
-        // its Objcoast equals countcost and its onboat flag is set, so riders left on another bank
-        // stay put.
+        // Moves the boat one bank east and raises boatcoastno by one. A character travels only
+        // when its Objcoastno equals boatcoastno and its onboat flag is set, so riders left on
+        // another bank stay put.
         if (GlobelValue.isboattravel || GlobelValue.isboattravel2)
         {
 
@@ -63,7 +63,7 @@ public class BoatMovement : MonoBehaviour
 
             // --- W1 - 
 
-            if (GlobelValue.countcost == GlobelValue.Objcoast1 && GlobelValue.onboat1)
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno1 && GlobelValue.onboat1)
             {
                 // The rider animation plays whenever the character is on board at the boat's bank.
                 // The bank lists below change only when one of the two seat names matches it.
@@ -77,168 +77,168 @@ public class BoatMovement : MonoBehaviour
                     // Position 0 to 1 takes w1 from the west list to the centre list. Position 1
                     // to 2 takes it from centre to east. Every character block below uses this
                     // same pattern.
-                    if (GlobelValue.Objcoast1 == 0)
+                    if (GlobelValue.Objcoastno1 == 0)
                     {
                         GlobelValue.centercoastobject.Add("w1");
                         GlobelValue.westcoastobject.Remove("w1");
                     }
-                    if (GlobelValue.Objcoast1 == 1)
+                    if (GlobelValue.Objcoastno1 == 1)
                     {
 
                         GlobelValue.eastcoastobject.Add("w1");
                         GlobelValue.centercoastobject.Remove("w1");
                     }
-                    // This rises in step with countcost, so Objcoast1 keeps matching the boat's
+                    // This rises in step with boatcoastno, so Objcoastno1 keeps matching the boat's
                     // bank on the next trip. Example: boat and w1 both at 0, both become 1.
-                    GlobelValue.Objcoast1++;
+                    GlobelValue.Objcoastno1++;
                 }
             }
 
             // Same steps as the w1 block, applied to object2, whose bank token is m1.
-            if (GlobelValue.countcost == GlobelValue.Objcoast2 && GlobelValue.onboat2)
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno2 && GlobelValue.onboat2)
             {
                 // West to Center
                 ob4.SetTrigger("MovetoWest");
                 if (GlobelValue.objectname == "object2" || GlobelValue.objectname2 == "object2")
                 {
-                    if (GlobelValue.Objcoast2 == 0)
+                    if (GlobelValue.Objcoastno2 == 0)
                     {
                         GlobelValue.centercoastobject.Add("m1");
                         GlobelValue.westcoastobject.Remove("m1");
                     }
 
-                    if (GlobelValue.Objcoast2 == 1)
+                    if (GlobelValue.Objcoastno2 == 1)
                     {
 
                         GlobelValue.eastcoastobject.Add("m1");
                         GlobelValue.centercoastobject.Remove("m1");
                     }
 
-                    GlobelValue.Objcoast2++;
+                    GlobelValue.Objcoastno2++;
 
                 }
             }
 
 
-            if (GlobelValue.countcost == GlobelValue.Objcoast3 && GlobelValue.onboat3)
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno3 && GlobelValue.onboat3)
             {
                 // West to Center
 
                 ob5.SetTrigger("MovetoWest");
                 if (GlobelValue.objectname == "object3" || GlobelValue.objectname2 == "object3")
                 {
-                    if (GlobelValue.Objcoast3 == 0)
+                    if (GlobelValue.Objcoastno3 == 0)
                     {
                         GlobelValue.centercoastobject.Add("w2");
                         GlobelValue.westcoastobject.Remove("w2");
                     }
 
-                    if (GlobelValue.Objcoast3 == 1)
+                    if (GlobelValue.Objcoastno3 == 1)
                     {
 
                         GlobelValue.eastcoastobject.Add("w2");
                         GlobelValue.centercoastobject.Remove("w2");
                     }
 
-                    GlobelValue.Objcoast3++;
+                    GlobelValue.Objcoastno3++;
 
                 }
             }
 
             //For Monster
-            if (GlobelValue.countcost == GlobelValue.Objcoast4 && GlobelValue.onboat4)
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno4 && GlobelValue.onboat4)
             {
                 // West to Center
 
                 ob6.SetTrigger("MovetoWest");
                 if (GlobelValue.objectname == "object4" || GlobelValue.objectname2 == "object4")
                 {
-                    if (GlobelValue.Objcoast4 == 0)
+                    if (GlobelValue.Objcoastno4 == 0)
                     {
                         GlobelValue.centercoastobject.Add("m2");
                         GlobelValue.westcoastobject.Remove("m2");
                     }
 
-                    if (GlobelValue.Objcoast4 == 1)
+                    if (GlobelValue.Objcoastno4 == 1)
                     {
 
                         GlobelValue.eastcoastobject.Add("m2");
                         GlobelValue.centercoastobject.Remove("m2");
                     }
 
-                    GlobelValue.Objcoast4++;
+                    GlobelValue.Objcoastno4++;
 
                 }
             }
 
-            if (GlobelValue.countcost == GlobelValue.Objcoast5 && GlobelValue.onboat5)
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno5 && GlobelValue.onboat5)
             {
                 // West to Center
 
                 ob7.SetTrigger("MovetoWest");
                 if (GlobelValue.objectname == "object5" || GlobelValue.objectname2 == "object5")
                 {
-                    if (GlobelValue.Objcoast5 == 0)
+                    if (GlobelValue.Objcoastno5 == 0)
                     {
                         GlobelValue.centercoastobject.Add("w3");
                         GlobelValue.westcoastobject.Remove("w3");
                     }
 
-                    if (GlobelValue.Objcoast5 == 1)
+                    if (GlobelValue.Objcoastno5 == 1)
                     {
 
                         GlobelValue.eastcoastobject.Add("w3");
                         GlobelValue.centercoastobject.Remove("w3");
                     }
 
-                    GlobelValue.Objcoast5++;
+                    GlobelValue.Objcoastno5++;
 
                 }
             }
 
-            if (GlobelValue.countcost == GlobelValue.Objcoast6 && GlobelValue.onboat6)
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno6 && GlobelValue.onboat6)
             {
                 // West to Center
                 ob8.SetTrigger("MovetoWest");
                 if (GlobelValue.objectname == "object6" || GlobelValue.objectname2 == "object6")
                 {
-                    if (GlobelValue.Objcoast6 == 0)
+                    if (GlobelValue.Objcoastno6 == 0)
                     {
                         GlobelValue.centercoastobject.Add("m3");
                         GlobelValue.westcoastobject.Remove("m3");
                     }
 
-                    if (GlobelValue.Objcoast6 == 1)
+                    if (GlobelValue.Objcoastno6 == 1)
                     {
 
                         GlobelValue.eastcoastobject.Add("m3");
                         GlobelValue.centercoastobject.Remove("m3");
                     }
-                    GlobelValue.Objcoast6++;
+                    GlobelValue.Objcoastno6++;
 
                 }
             }
 
-            if (GlobelValue.countcost == GlobelValue.Objcoast7 && GlobelValue.onboat7)
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno7 && GlobelValue.onboat7)
             {
                 // West to Center
                 ob9.SetTrigger("MovetoWest");
                 if (GlobelValue.objectname == "object7" || GlobelValue.objectname2 == "object7")
                 {
-                    if (GlobelValue.Objcoast7 == 0)
+                    if (GlobelValue.Objcoastno7 == 0)
                     {
                         GlobelValue.centercoastobject.Add("w4");
                         GlobelValue.westcoastobject.Remove("w4");
                     }
 
-                    if (GlobelValue.Objcoast7 == 1)
+                    if (GlobelValue.Objcoastno7 == 1)
                     {
 
                         GlobelValue.eastcoastobject.Add("w4");
                         GlobelValue.centercoastobject.Remove("w4");
                     }
 
-                    GlobelValue.Objcoast7++;
+                    GlobelValue.Objcoastno7++;
                 }
 
             }
@@ -247,27 +247,27 @@ public class BoatMovement : MonoBehaviour
 
 
             //For Monster
-            if (GlobelValue.countcost == GlobelValue.Objcoast8 && GlobelValue.onboat8)
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno8 && GlobelValue.onboat8)
             {
                 // West to Center
 
                 ob10.SetTrigger("MovetoWest");
                 if (GlobelValue.objectname == "object8" || GlobelValue.objectname2 == "object8")
                 {
-                    if (GlobelValue.Objcoast8 == 0)
+                    if (GlobelValue.Objcoastno8 == 0)
                     {
                         GlobelValue.centercoastobject.Add("m4");
                         GlobelValue.westcoastobject.Remove("m4");
                     }
 
-                    if (GlobelValue.Objcoast8 == 1)
+                    if (GlobelValue.Objcoastno8 == 1)
                     {
 
                         GlobelValue.eastcoastobject.Add("m4");
                         GlobelValue.centercoastobject.Remove("m4");
                     }
 
-                    GlobelValue.Objcoast8++;
+                    GlobelValue.Objcoastno8++;
 
                 }
             }
@@ -280,7 +280,7 @@ public class BoatMovement : MonoBehaviour
             // Raised only after every rider test, because those tests compare against the bank the
             // boat is leaving. Raising it first would make no rider match, and riders would be
             // left behind in the lists.
-            GlobelValue.countcost++;
+            GlobelValue.boatcoastno++;
 
             // Runs after the lists are updated, so the check sees the banks as they stand once the
             // trip lands.
@@ -297,210 +297,210 @@ public class BoatMovement : MonoBehaviour
     public void MovetoRight()
     {
 
-        // Mirror of MovetoLeft. Moves the boat one bank west, lowering countcost and each matching
-        // rider's Objcoast by one.
+        // Mirror of MovetoLeft. Moves the boat one bank west, lowering boatcoastno and each
+        // matching rider's Objcoastno by one.
         if (GlobelValue.isboattravel || GlobelValue.isboattravel2)
         {
 
             ob1.SetTrigger("MovetoWest");
 
             // --- W1 - 
-            if (GlobelValue.countcost == GlobelValue.Objcoast1 && GlobelValue.onboat1)
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno1 && GlobelValue.onboat1)
             {
                 ob3.SetTrigger("MovetoEast");
                 if (GlobelValue.objectname == "object1" || GlobelValue.objectname2 == "object1")
                 {
                     // Position 2 to 1 brings w1 from the east list to the centre list. Position 1
                     // to 0 returns it from centre to west.
-                    if (GlobelValue.Objcoast1 == 2)
+                    if (GlobelValue.Objcoastno1 == 2)
                     {
                         GlobelValue.eastcoastobject.Remove("w1");
                         GlobelValue.centercoastobject.Add("w1");
                     }
-                    if (GlobelValue.Objcoast1 == 1)
+                    if (GlobelValue.Objcoastno1 == 1)
                     {
 
                         GlobelValue.westcoastobject.Add("w1");
                         GlobelValue.centercoastobject.Remove("w1");
                     }
-                    // Lowered in step with countcost, so this rider stays matched to the boat's
+                    // Lowered in step with boatcoastno, so this rider stays matched to the boat's
                     // bank.
-                    GlobelValue.Objcoast1--;
+                    GlobelValue.Objcoastno1--;
 
                 }
             }
 
-            if (GlobelValue.countcost == GlobelValue.Objcoast2 && GlobelValue.onboat2)
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno2 && GlobelValue.onboat2)
             {
                 ob4.SetTrigger("MovetoEast");
                 if (GlobelValue.objectname == "object2" || GlobelValue.objectname2 == "object2")
                 {
-                    if (GlobelValue.Objcoast2 == 2)
+                    if (GlobelValue.Objcoastno2 == 2)
                     {
                         GlobelValue.eastcoastobject.Remove("m1");
                         GlobelValue.centercoastobject.Add("m1");
                     }
 
-                    if (GlobelValue.Objcoast2 == 1)
+                    if (GlobelValue.Objcoastno2 == 1)
                     {
 
                         GlobelValue.westcoastobject.Add("m1");
                         GlobelValue.centercoastobject.Remove("m1");
                     }
 
-                    GlobelValue.Objcoast2--;
+                    GlobelValue.Objcoastno2--;
 
                 }
             }
 
 
-            if (GlobelValue.countcost == GlobelValue.Objcoast3 && GlobelValue.onboat3)
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno3 && GlobelValue.onboat3)
             {
 
                 ob5.SetTrigger("MovetoEast");
                 if (GlobelValue.objectname == "object3" || GlobelValue.objectname2 == "object3")
                 {
-                    if (GlobelValue.Objcoast3 == 2)
+                    if (GlobelValue.Objcoastno3 == 2)
                     {
                         GlobelValue.eastcoastobject.Remove("w2");
                         GlobelValue.centercoastobject.Add("w2");
                     }
 
-                    if (GlobelValue.Objcoast3 == 1)
+                    if (GlobelValue.Objcoastno3 == 1)
                     {
 
                         GlobelValue.westcoastobject.Add("w2");
                         GlobelValue.centercoastobject.Remove("w2");
                     }
 
-                    GlobelValue.Objcoast3--;
+                    GlobelValue.Objcoastno3--;
 
                 }
             }
 
             //For Monster
-            if (GlobelValue.countcost == GlobelValue.Objcoast4 && GlobelValue.onboat4)
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno4 && GlobelValue.onboat4)
             {
 
                 ob6.SetTrigger("MovetoEast");
                 if (GlobelValue.objectname == "object4" || GlobelValue.objectname2 == "object4")
                 {
-                    if (GlobelValue.Objcoast4 == 2)
+                    if (GlobelValue.Objcoastno4 == 2)
                     {
                         GlobelValue.eastcoastobject.Remove("m2");
                         GlobelValue.centercoastobject.Add("m2");
                     }
 
-                    if (GlobelValue.Objcoast4 == 1)
+                    if (GlobelValue.Objcoastno4 == 1)
                     {
 
                         GlobelValue.westcoastobject.Add("m2");
                         GlobelValue.centercoastobject.Remove("m2");
                     }
 
-                    GlobelValue.Objcoast4--;
+                    GlobelValue.Objcoastno4--;
 
                 }
             }
-            if (GlobelValue.countcost == GlobelValue.Objcoast5 && GlobelValue.onboat5)
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno5 && GlobelValue.onboat5)
             {
 
                 ob7.SetTrigger("MovetoEast");
                 if (GlobelValue.objectname == "object5" || GlobelValue.objectname2 == "object5")
                 {
-                    if (GlobelValue.Objcoast5 == 2)
+                    if (GlobelValue.Objcoastno5 == 2)
                     {
                         GlobelValue.eastcoastobject.Remove("w3");
                         GlobelValue.centercoastobject.Add("w3");
                     }
 
-                    if (GlobelValue.Objcoast5 == 1)
+                    if (GlobelValue.Objcoastno5 == 1)
                     {
 
                         GlobelValue.westcoastobject.Add("w3");
                         GlobelValue.centercoastobject.Remove("w3");
                     }
 
-                    GlobelValue.Objcoast5--;
+                    GlobelValue.Objcoastno5--;
 
                 }
             }
 
-            if (GlobelValue.countcost == GlobelValue.Objcoast6 && GlobelValue.onboat6)
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno6 && GlobelValue.onboat6)
             {
                 ob8.SetTrigger("MovetoEast");
                 if (GlobelValue.objectname == "object6" || GlobelValue.objectname2 == "object6")
                 {
-                    if (GlobelValue.Objcoast6 == 2)
+                    if (GlobelValue.Objcoastno6 == 2)
                     {
                         GlobelValue.eastcoastobject.Remove("m3");
                         GlobelValue.centercoastobject.Add("m3");
                     }
 
-                    if (GlobelValue.Objcoast6 == 1)
+                    if (GlobelValue.Objcoastno6 == 1)
                     {
 
                         GlobelValue.westcoastobject.Add("m3");
                         GlobelValue.centercoastobject.Remove("m3");
                     }
 
-                    GlobelValue.Objcoast6--;
+                    GlobelValue.Objcoastno6--;
 
                 }
             }
-            if (GlobelValue.countcost == GlobelValue.Objcoast7 && GlobelValue.onboat7)
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno7 && GlobelValue.onboat7)
             {
 
                 ob9.SetTrigger("MovetoEast");
                 if (GlobelValue.objectname == "object7" || GlobelValue.objectname2 == "object7")
                 {
-                    if (GlobelValue.Objcoast7 == 2)
+                    if (GlobelValue.Objcoastno7 == 2)
                     {
                         GlobelValue.eastcoastobject.Remove("w4");
                         GlobelValue.centercoastobject.Add("w4");
                     }
 
-                    if (GlobelValue.Objcoast7 == 1)
+                    if (GlobelValue.Objcoastno7 == 1)
                     {
 
                         GlobelValue.westcoastobject.Add("w4");
                         GlobelValue.centercoastobject.Remove("w4");
                     }
 
-                    GlobelValue.Objcoast7--;
+                    GlobelValue.Objcoastno7--;
 
                 }
             }
 
-            if (GlobelValue.countcost == GlobelValue.Objcoast8 && GlobelValue.onboat8)
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno8 && GlobelValue.onboat8)
             {
 
                 ob10.SetTrigger("MovetoEast");
                 if (GlobelValue.objectname == "object8" || GlobelValue.objectname2 == "object8")
                 {
-                    if (GlobelValue.Objcoast8 == 2)
+                    if (GlobelValue.Objcoastno8 == 2)
                     {
                         GlobelValue.eastcoastobject.Remove("m4");
                         GlobelValue.centercoastobject.Add("m4");
                     }
 
-                    if (GlobelValue.Objcoast8 == 1)
+                    if (GlobelValue.Objcoastno8 == 1)
                     {
 
                         GlobelValue.westcoastobject.Add("m4");
                         GlobelValue.centercoastobject.Remove("m4");
                     }
 
-                    GlobelValue.Objcoast8--;
+                    GlobelValue.Objcoastno8--;
 
                 }
             }
 
             ob2.SetTrigger("CameraReverse");
             buta.SetTrigger("MovetoWest");
-            // Lowered only after all the rider tests, for the same reason countcost is raised last
-            // in MovetoLeft.
-            GlobelValue.countcost--;
+            // Lowered only after all the rider tests, for the same reason boatcoastno is raised
+            // last in MovetoLeft.
+            GlobelValue.boatcoastno--;
 
             // Checked after the lists change, so the result reflects the banks after this trip.
             CheckConditionGame();
@@ -511,25 +511,25 @@ public class BoatMovement : MonoBehaviour
 
     /// <summary>
     /// After timed seconds, shows only the view for the boat's bank: 0 west, 1 centre, 2 east. Any
-    /// other countcost leaves all three views as they are.
+    /// other boatcoastno leaves all three views as they are.
     /// </summary>
     IEnumerator ScrollDisable(float timed)
     {
         yield return new WaitForSeconds(timed);
-        if (GlobelValue.countcost == 0)
+        if (GlobelValue.boatcoastno == 0)
         {
             Eastob.SetActive(false);
             Centerob.SetActive(false);
             Westob.SetActive(true);
         }
-        else if (GlobelValue.countcost == 1)
+        else if (GlobelValue.boatcoastno == 1)
         {
 
             Eastob.SetActive(false);
             Westob.SetActive(false);
             Centerob.SetActive(true);
         }
-        else if (GlobelValue.countcost == 2)
+        else if (GlobelValue.boatcoastno == 2)
         {
 
             Westob.SetActive(false);

@@ -45,14 +45,14 @@ public class GlobelValue : MonoBehaviour {
 	public static bool objcoast7=false;
 	public static bool objcoast8=false;
 
-	public static int Objcoast1=0;
-	public static int Objcoast2=0;
-	public static int Objcoast3=0;
-	public static int Objcoast4=0;
-	public static int Objcoast5=0;
-	public static int Objcoast6=0;
-	public static int Objcoast7=0;
-	public static int Objcoast8=0;
+	public static int Objcoastno1=0;
+	public static int Objcoastno2=0;
+	public static int Objcoastno3=0;
+	public static int Objcoastno4=0;
+	public static int Objcoastno5=0;
+	public static int Objcoastno6=0;
+	public static int Objcoastno7=0;
+	public static int Objcoastno8=0;
 
 	public static bool isboattravel=false;
 	public static bool isboattravel2=false;
@@ -92,7 +92,7 @@ public class GlobelValue : MonoBehaviour {
 	public static bool TimePause=true;
 	public static bool OverorClear=false;
 
-	public static int countcost=0;
+	public static int boatcoastno=0;
 
 	public static bool onboat1=false;
 	public static bool onboat2=false;

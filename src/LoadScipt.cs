@@ -220,16 +220,16 @@ public class LoadScipt : MonoBehaviour
         // the final state is the same.
         GlobelValue.TimePause = true;
         GlobelValue.OverorClear = false;
-        GlobelValue.countcost = 0;
+        GlobelValue.boatcoastno = 0;
 
-        GlobelValue.Objcoast1 = 0;
-        GlobelValue.Objcoast2 = 0;
-        GlobelValue.Objcoast3 = 0;
-        GlobelValue.Objcoast4 = 0;
-        GlobelValue.Objcoast5 = 0;
-        GlobelValue.Objcoast6 = 0;
-        GlobelValue.Objcoast7 = 0;
-        GlobelValue.Objcoast8 = 0;
+        GlobelValue.Objcoastno1 = 0;
+        GlobelValue.Objcoastno2 = 0;
+        GlobelValue.Objcoastno3 = 0;
+        GlobelValue.Objcoastno4 = 0;
+        GlobelValue.Objcoastno5 = 0;
+        GlobelValue.Objcoastno6 = 0;
+        GlobelValue.Objcoastno7 = 0;
+        GlobelValue.Objcoastno8 = 0;
     }
 
     public void Confirmquit()

@@ -69,13 +69,13 @@ public class MoveoutObject : MonoBehaviour
 				itself.SetActive (false);
 				GlobelValue.onboat1=false;
 				GlobelValue.objectname="none";
-				// Objcoast 0 counts toward the west coast and 2 toward the east coast; any other
+				// Objcoastno 0 counts toward the west coast and 2 toward the east coast; any other
 				// value credits neither.
-				if (GlobelValue.Objcoast1==0)
+				if (GlobelValue.Objcoastno1==0)
 				{
 					GlobelValue.WestCoast++;
 				}
-				if (GlobelValue.Objcoast1==2)
+				if (GlobelValue.Objcoastno1==2)
 				{
 					GlobelValue.Eastcoast++;
 				}
@@ -87,11 +87,11 @@ public class MoveoutObject : MonoBehaviour
 				GlobelValue.objectname="none";
 				GlobelValue.onboat2=false;
 
-				if (GlobelValue.Objcoast2==0)
+				if (GlobelValue.Objcoastno2==0)
 				{
 					GlobelValue.WestCoast++;
 				}
-				if (GlobelValue.Objcoast2==2)
+				if (GlobelValue.Objcoastno2==2)
 				{
 					GlobelValue.Eastcoast++;
 				}
@@ -102,11 +102,11 @@ public class MoveoutObject : MonoBehaviour
 				itself.SetActive (false);
 				GlobelValue.onboat3=false;
 				GlobelValue.objectname="none";
-				if (GlobelValue.Objcoast3==0)
+				if (GlobelValue.Objcoastno3==0)
 				{
 					GlobelValue.WestCoast++;
 				}
-				if (GlobelValue.Objcoast3==2)
+				if (GlobelValue.Objcoastno3==2)
 				{
 					GlobelValue.Eastcoast++;
 				}
@@ -118,11 +118,11 @@ public class MoveoutObject : MonoBehaviour
 				itself.SetActive (false);
 				GlobelValue.onboat4=false;
 				GlobelValue.objectname="none";
-				if (GlobelValue.Objcoast4==0)
+				if (GlobelValue.Objcoastno4==0)
 				{
 					GlobelValue.WestCoast++;
 				}
-				if (GlobelValue.Objcoast4==2)
+				if (GlobelValue.Objcoastno4==2)
 				{
 					GlobelValue.Eastcoast++;
 				}
@@ -133,11 +133,11 @@ public class MoveoutObject : MonoBehaviour
 				itself.SetActive (false);
 				GlobelValue.onboat5=false;
 				GlobelValue.objectname="none";	
-				if (GlobelValue.Objcoast5==0)
+				if (GlobelValue.Objcoastno5==0)
 				{
 					GlobelValue.WestCoast++;
 				}
-				if (GlobelValue.Objcoast5==2)
+				if (GlobelValue.Objcoastno5==2)
 				{
 					GlobelValue.Eastcoast++;
 				}						
@@ -148,11 +148,11 @@ public class MoveoutObject : MonoBehaviour
 				itself.SetActive (false);
 				GlobelValue.onboat6=false;
 				GlobelValue.objectname="none";
-				if (GlobelValue.Objcoast6==0)
+				if (GlobelValue.Objcoastno6==0)
 				{
 					GlobelValue.WestCoast++;
 				}
-				if (GlobelValue.Objcoast6==2)
+				if (GlobelValue.Objcoastno6==2)
 				{
 					GlobelValue.Eastcoast++;
 				}
@@ -163,11 +163,11 @@ public class MoveoutObject : MonoBehaviour
 				itself.SetActive (false);
 				GlobelValue.onboat7=false;
 				GlobelValue.objectname="none";
-				if (GlobelValue.Objcoast7==0)
+				if (GlobelValue.Objcoastno7==0)
 				{
 					GlobelValue.WestCoast++;
 				}
-				if (GlobelValue.Objcoast7==2)
+				if (GlobelValue.Objcoastno7==2)
 				{
 					GlobelValue.Eastcoast++;
 				}
@@ -178,11 +178,11 @@ public class MoveoutObject : MonoBehaviour
 				itself.SetActive (false);
 				GlobelValue.onboat8=false;
 				GlobelValue.objectname="none";
-				if (GlobelValue.Objcoast8==0)
+				if (GlobelValue.Objcoastno8==0)
 				{
 					GlobelValue.WestCoast++;
 				}
-				if (GlobelValue.Objcoast8==2)
+				if (GlobelValue.Objcoastno8==2)
 				{
 					GlobelValue.Eastcoast++;
 				}
@@ -201,11 +201,11 @@ public class MoveoutObject : MonoBehaviour
 				itself2.SetActive (false);
 				GlobelValue.onboat1=false;
 				GlobelValue.objectname2="none";
-				if (GlobelValue.Objcoast1==0)
+				if (GlobelValue.Objcoastno1==0)
 				{
 					GlobelValue.WestCoast++;
 				}
-				if (GlobelValue.Objcoast1==2)
+				if (GlobelValue.Objcoastno1==2)
 				{
 					GlobelValue.Eastcoast++;
 				}
@@ -216,11 +216,11 @@ public class MoveoutObject : MonoBehaviour
 				itself2.SetActive (false);
 				GlobelValue.onboat2=false;
 				GlobelValue.objectname2="none";
-				if (GlobelValue.Objcoast2==0)
+				if (GlobelValue.Objcoastno2==0)
 				{
 					GlobelValue.WestCoast++;
 				}
-				if (GlobelValue.Objcoast2==2)
+				if (GlobelValue.Objcoastno2==2)
 				{
 					GlobelValue.Eastcoast++;
 				}
@@ -231,11 +231,11 @@ public class MoveoutObject : MonoBehaviour
 				itself2.SetActive (false);
 				GlobelValue.onboat3=false;
 				GlobelValue.objectname2="none";
-				if (GlobelValue.Objcoast3==0)
+				if (GlobelValue.Objcoastno3==0)
 				{
 					GlobelValue.WestCoast++;
 				}
-				if (GlobelValue.Objcoast3==2)
+				if (GlobelValue.Objcoastno3==2)
 				{
 					GlobelValue.Eastcoast++;
 				}
@@ -246,11 +246,11 @@ public class MoveoutObject : MonoBehaviour
 				itself2.SetActive (false);
 				GlobelValue.onboat4=false;
 				GlobelValue.objectname2="none";
-				if (GlobelValue.Objcoast4==0)
+				if (GlobelValue.Objcoastno4==0)
 				{
 					GlobelValue.WestCoast++;
 				}
-				if (GlobelValue.Objcoast4==2)
+				if (GlobelValue.Objcoastno4==2)
 				{
 					GlobelValue.Eastcoast++;
 				}
@@ -261,11 +261,11 @@ public class MoveoutObject : MonoBehaviour
 				itself2.SetActive (false);
 				GlobelValue.onboat5=false;
 				GlobelValue.objectname2="none";		
-				if (GlobelValue.Objcoast5==0)
+				if (GlobelValue.Objcoastno5==0)
 				{
 					GlobelValue.WestCoast++;
 				}
-				if (GlobelValue.Objcoast5==2)
+				if (GlobelValue.Objcoastno5==2)
 				{
 					GlobelValue.Eastcoast++;
 				}					
@@ -276,11 +276,11 @@ public class MoveoutObject : MonoBehaviour
 				itself2.SetActive (false);
 				GlobelValue.onboat6=false;
 				GlobelValue.objectname2="none";
-				if (GlobelValue.Objcoast6==0)
+				if (GlobelValue.Objcoastno6==0)
 				{
 					GlobelValue.WestCoast++;
 				}
-				if (GlobelValue.Objcoast6==2)
+				if (GlobelValue.Objcoastno6==2)
 				{
 					GlobelValue.Eastcoast++;
 				}
@@ -291,11 +291,11 @@ public class MoveoutObject : MonoBehaviour
 				itself2.SetActive (false);
 				GlobelValue.onboat7=false;
 				GlobelValue.objectname2="none";
-				if (GlobelValue.Objcoast7==0)
+				if (GlobelValue.Objcoastno7==0)
 				{
 					GlobelValue.WestCoast++;
 				}
-				if (GlobelValue.Objcoast7==2)
+				if (GlobelValue.Objcoastno7==2)
 				{
 					GlobelValue.Eastcoast++;
 				}			
@@ -306,11 +306,11 @@ public class MoveoutObject : MonoBehaviour
 				itself2.SetActive (false);
 				GlobelValue.onboat8=false;
 				GlobelValue.objectname2="none";
-				if (GlobelValue.Objcoast8==0)
+				if (GlobelValue.Objcoastno8==0)
 				{
 					GlobelValue.WestCoast++;
 				}
-				if (GlobelValue.Objcoast8==2)
+				if (GlobelValue.Objcoastno8==2)
 				{
 					GlobelValue.Eastcoast++;
 				}

@@ -31,14 +31,14 @@ public class MovetoBoatN : MonoBehaviour
     {
         // These eight lines write one line per item every frame while this component is enabled.
         // Several MovetoBoatN components each repeat the whole set.
-        Debug.Log(" obcost1" + GlobelValue.Objcoast1);
-        Debug.Log(" obcost2" + GlobelValue.Objcoast2);
-        Debug.Log(" obcost3" + GlobelValue.Objcoast3);
-        Debug.Log(" obcost4" + GlobelValue.Objcoast4);
-        Debug.Log(" obcost5" + GlobelValue.Objcoast5);
-        Debug.Log(" obcost6" + GlobelValue.Objcoast6);
-        Debug.Log(" obcost7" + GlobelValue.Objcoast7);
-        Debug.Log(" obcost8" + GlobelValue.Objcoast8);
+        Debug.Log(" obcost1" + GlobelValue.Objcoastno1);
+        Debug.Log(" obcost2" + GlobelValue.Objcoastno2);
+        Debug.Log(" obcost3" + GlobelValue.Objcoastno3);
+        Debug.Log(" obcost4" + GlobelValue.Objcoastno4);
+        Debug.Log(" obcost5" + GlobelValue.Objcoastno5);
+        Debug.Log(" obcost6" + GlobelValue.Objcoastno6);
+        Debug.Log(" obcost7" + GlobelValue.Objcoastno7);
+        Debug.Log(" obcost8" + GlobelValue.Objcoastno8);
     }
     /// <summary>
     /// Called on tap. It chooses the seat first, then applies the single block for this item. State
@@ -56,9 +56,10 @@ public class MovetoBoatN : MonoBehaviour
         if ((GlobelValue.Place1 == false && GlobelValue.Place2 == true) || (GlobelValue.Place1 == false && GlobelValue.Place2 == false))
 
         {
-            // An item boards only when its bank value equals countcost. The obname check lets each
-            // component match only its own item, so at most one of these blocks runs per call.
-            if (GlobelValue.countcost == GlobelValue.Objcoast1 && obname == "object1")
+            // An item boards only when its bank value equals boatcoastno. The obname check lets
+            // each component match only its own item, so at most one of these blocks runs per
+            // call.
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno1 && obname == "object1")
 
             {
                 // The trigger name must match the Animator parameter exactly. Seat one uses
@@ -80,7 +81,7 @@ public class MovetoBoatN : MonoBehaviour
                 // A bank value of 0 lowers WestCoast and 2 lowers Eastcoast. Any other value
                 // boards the item without changing either count. For example, an item with value 2
                 // takes Eastcoast from 3 to 2.
-                if (GlobelValue.Objcoast1 == 0)
+                if (GlobelValue.Objcoastno1 == 0)
                 {
 
                     // The decrement has no lower bound here, so the count relies on callers
@@ -90,7 +91,7 @@ public class MovetoBoatN : MonoBehaviour
                 }
                 // This is a separate if, not else-if. It cannot fire in the same call as the west
                 // check because the value cannot be both 0 and 2.
-                if (GlobelValue.Objcoast1 == 2)
+                if (GlobelValue.Objcoastno1 == 2)
                 {
 
                     GlobelValue.Eastcoast--;
@@ -99,7 +100,7 @@ public class MovetoBoatN : MonoBehaviour
 
 
             }
-            if (GlobelValue.countcost == GlobelValue.Objcoast2 && obname == "object2")
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno2 && obname == "object2")
             {
                 ob.SetTrigger("Movetoboat");
                 GlobelValue.Place1 = true;
@@ -108,13 +109,13 @@ public class MovetoBoatN : MonoBehaviour
                 obb.SetActive(false);
                 retbut1.SetActive(true);
                 GlobelValue.onboat2 = true;
-                if (GlobelValue.Objcoast2 == 0)
+                if (GlobelValue.Objcoastno2 == 0)
                 {
 
                     GlobelValue.WestCoast--;
 
                 }
-                if (GlobelValue.Objcoast2 == 2)
+                if (GlobelValue.Objcoastno2 == 2)
                 {
 
                     GlobelValue.Eastcoast--;
@@ -123,7 +124,7 @@ public class MovetoBoatN : MonoBehaviour
 
 
             }
-            if (GlobelValue.countcost == GlobelValue.Objcoast3 && obname == "object3")
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno3 && obname == "object3")
             {
                 ob.SetTrigger("Movetoboat");
                 GlobelValue.Place1 = true;
@@ -132,13 +133,13 @@ public class MovetoBoatN : MonoBehaviour
                 obb.SetActive(false);
                 retbut1.SetActive(true);
                 GlobelValue.onboat3 = true;
-                if (GlobelValue.Objcoast3 == 0)
+                if (GlobelValue.Objcoastno3 == 0)
                 {
 
                     GlobelValue.WestCoast--;
 
                 }
-                if (GlobelValue.Objcoast3 == 2)
+                if (GlobelValue.Objcoastno3 == 2)
                 {
 
                     GlobelValue.Eastcoast--;
@@ -147,7 +148,7 @@ public class MovetoBoatN : MonoBehaviour
 
 
             }
-            if (GlobelValue.countcost == GlobelValue.Objcoast4 && obname == "object4")
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno4 && obname == "object4")
             {
                 ob.SetTrigger("Movetoboat");
                 GlobelValue.Place1 = true;
@@ -156,13 +157,13 @@ public class MovetoBoatN : MonoBehaviour
                 obb.SetActive(false);
                 retbut1.SetActive(true);
                 GlobelValue.onboat4 = true;
-                if (GlobelValue.Objcoast4 == 0)
+                if (GlobelValue.Objcoastno4 == 0)
                 {
 
                     GlobelValue.WestCoast--;
 
                 }
-                if (GlobelValue.Objcoast4 == 2)
+                if (GlobelValue.Objcoastno4 == 2)
                 {
 
                     GlobelValue.Eastcoast--;
@@ -170,7 +171,7 @@ public class MovetoBoatN : MonoBehaviour
                 }
 
             }
-            if (GlobelValue.countcost == GlobelValue.Objcoast5 && obname == "object5")
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno5 && obname == "object5")
             {
                 ob.SetTrigger("Movetoboat");
                 GlobelValue.Place1 = true;
@@ -179,13 +180,13 @@ public class MovetoBoatN : MonoBehaviour
                 obb.SetActive(false);
                 retbut1.SetActive(true);
                 GlobelValue.onboat5 = true;
-                if (GlobelValue.Objcoast5 == 0)
+                if (GlobelValue.Objcoastno5 == 0)
                 {
 
                     GlobelValue.WestCoast--;
 
                 }
-                if (GlobelValue.Objcoast5 == 2)
+                if (GlobelValue.Objcoastno5 == 2)
                 {
 
                     GlobelValue.Eastcoast--;
@@ -193,7 +194,7 @@ public class MovetoBoatN : MonoBehaviour
                 }
 
             }
-            if (GlobelValue.countcost == GlobelValue.Objcoast6 && obname == "object6")
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno6 && obname == "object6")
             {
                 ob.SetTrigger("Movetoboat");
                 GlobelValue.Place1 = true;
@@ -202,13 +203,13 @@ public class MovetoBoatN : MonoBehaviour
                 obb.SetActive(false);
                 retbut1.SetActive(true);
                 GlobelValue.onboat6 = true;
-                if (GlobelValue.Objcoast6 == 0)
+                if (GlobelValue.Objcoastno6 == 0)
                 {
 
                     GlobelValue.WestCoast--;
 
                 }
-                if (GlobelValue.Objcoast6 == 2)
+                if (GlobelValue.Objcoastno6 == 2)
                 {
 
                     GlobelValue.Eastcoast--;
@@ -216,7 +217,7 @@ public class MovetoBoatN : MonoBehaviour
                 }
 
             }
-            if (GlobelValue.countcost == GlobelValue.Objcoast7 && obname == "object7")
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno7 && obname == "object7")
             {
                 ob.SetTrigger("Movetoboat");
                 GlobelValue.Place1 = true;
@@ -225,7 +226,7 @@ public class MovetoBoatN : MonoBehaviour
                 obb.SetActive(false);
                 retbut1.SetActive(true);
                 GlobelValue.onboat7 = true;
-                if (GlobelValue.Objcoast7 == 0)
+                if (GlobelValue.Objcoastno7 == 0)
                 {
 
                     GlobelValue.WestCoast--;
@@ -235,7 +236,7 @@ public class MovetoBoatN : MonoBehaviour
 
 
                 }
-                if (GlobelValue.Objcoast7 == 2)
+                if (GlobelValue.Objcoastno7 == 2)
                 {
 
                     GlobelValue.Eastcoast--;
@@ -244,7 +245,7 @@ public class MovetoBoatN : MonoBehaviour
                 }
 
             }
-            if (GlobelValue.countcost == GlobelValue.Objcoast8 && obname == "object8")
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno8 && obname == "object8")
             {
                 ob.SetTrigger("Movetoboat");
                 GlobelValue.Place1 = true;
@@ -253,13 +254,13 @@ public class MovetoBoatN : MonoBehaviour
                 obb.SetActive(false);
                 retbut1.SetActive(true);
                 GlobelValue.onboat8 = true;
-                if (GlobelValue.Objcoast8 == 0)
+                if (GlobelValue.Objcoastno8 == 0)
                 {
 
                     GlobelValue.WestCoast--;
 
                 }
-                if (GlobelValue.Objcoast8 == 2)
+                if (GlobelValue.Objcoastno8 == 2)
                 {
 
                     GlobelValue.Eastcoast--;
@@ -273,7 +274,7 @@ public class MovetoBoatN : MonoBehaviour
         {
             // This mirrors the seat-one block but fills the second seat. It writes objectname2 and
             // isboattravel2 so the first seat's record stays untouched.
-            if (GlobelValue.countcost == GlobelValue.Objcoast1 && obname == "object1")
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno1 && obname == "object1")
 
             {
                 ob.SetTrigger("Moveetoboat2");
@@ -286,13 +287,13 @@ public class MovetoBoatN : MonoBehaviour
                 // This uses the second return button so that each seat can be emptied on its own.
                 retbut2.SetActive(true);
                 GlobelValue.onboat1 = true;
-                if (GlobelValue.Objcoast1 == 0)
+                if (GlobelValue.Objcoastno1 == 0)
                 {
 
                     GlobelValue.WestCoast--;
 
                 }
-                if (GlobelValue.Objcoast1 == 2)
+                if (GlobelValue.Objcoastno1 == 2)
                 {
 
                     GlobelValue.Eastcoast--;
@@ -301,7 +302,7 @@ public class MovetoBoatN : MonoBehaviour
 
 
             }
-            if (GlobelValue.countcost == GlobelValue.Objcoast2 && obname == "object2")
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno2 && obname == "object2")
             {
                 ob.SetTrigger("Moveetoboat2");
                 GlobelValue.Place2 = true;
@@ -310,20 +311,20 @@ public class MovetoBoatN : MonoBehaviour
                 obb.SetActive(false);
                 retbut2.SetActive(true);
                 GlobelValue.onboat2 = true;
-                if (GlobelValue.Objcoast2 == 0)
+                if (GlobelValue.Objcoastno2 == 0)
                 {
 
                     GlobelValue.WestCoast--;
 
                 }
-                if (GlobelValue.Objcoast2 == 2)
+                if (GlobelValue.Objcoastno2 == 2)
                 {
 
                     GlobelValue.Eastcoast--;
 
                 }
             }
-            if (GlobelValue.countcost == GlobelValue.Objcoast3 && obname == "object3")
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno3 && obname == "object3")
             {
                 ob.SetTrigger("Moveetoboat2");
                 GlobelValue.Place2 = true;
@@ -332,20 +333,20 @@ public class MovetoBoatN : MonoBehaviour
                 obb.SetActive(false);
                 retbut2.SetActive(true);
                 GlobelValue.onboat3 = true;
-                if (GlobelValue.Objcoast3 == 0)
+                if (GlobelValue.Objcoastno3 == 0)
                 {
 
                     GlobelValue.WestCoast--;
 
                 }
-                if (GlobelValue.Objcoast3 == 2)
+                if (GlobelValue.Objcoastno3 == 2)
                 {
 
                     GlobelValue.Eastcoast--;
 
                 }
             }
-            if (GlobelValue.countcost == GlobelValue.Objcoast4 && obname == "object4")
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno4 && obname == "object4")
             {
                 ob.SetTrigger("Moveetoboat2");
                 GlobelValue.Place2 = true;
@@ -354,20 +355,20 @@ public class MovetoBoatN : MonoBehaviour
                 obb.SetActive(false);
                 retbut2.SetActive(true);
                 GlobelValue.onboat4 = true;
-                if (GlobelValue.Objcoast4 == 0)
+                if (GlobelValue.Objcoastno4 == 0)
                 {
 
                     GlobelValue.WestCoast--;
 
                 }
-                if (GlobelValue.Objcoast4 == 2)
+                if (GlobelValue.Objcoastno4 == 2)
                 {
 
                     GlobelValue.Eastcoast--;
 
                 }
             }
-            if (GlobelValue.countcost == GlobelValue.Objcoast5 && obname == "object5")
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno5 && obname == "object5")
             {
                 ob.SetTrigger("Moveetoboat2");
                 GlobelValue.Place2 = true;
@@ -376,20 +377,20 @@ public class MovetoBoatN : MonoBehaviour
                 obb.SetActive(false);
                 retbut2.SetActive(true);
                 GlobelValue.onboat5 = true;
-                if (GlobelValue.Objcoast5 == 0)
+                if (GlobelValue.Objcoastno5 == 0)
                 {
 
                     GlobelValue.WestCoast--;
 
                 }
-                if (GlobelValue.Objcoast5 == 2)
+                if (GlobelValue.Objcoastno5 == 2)
                 {
 
                     GlobelValue.Eastcoast--;
 
                 }
             }
-            if (GlobelValue.countcost == GlobelValue.Objcoast6 && obname == "object6")
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno6 && obname == "object6")
             {
                 ob.SetTrigger("Moveetoboat2");
                 GlobelValue.Place2 = true;
@@ -398,20 +399,20 @@ public class MovetoBoatN : MonoBehaviour
                 obb.SetActive(false);
                 retbut2.SetActive(true);
                 GlobelValue.onboat6 = true;
-                if (GlobelValue.Objcoast6 == 0)
+                if (GlobelValue.Objcoastno6 == 0)
                 {
 
                     GlobelValue.WestCoast--;
 
                 }
-                if (GlobelValue.Objcoast6 == 2)
+                if (GlobelValue.Objcoastno6 == 2)
                 {
 
                     GlobelValue.Eastcoast--;
 
                 }
             }
-            if (GlobelValue.countcost == GlobelValue.Objcoast7 && obname == "object7")
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno7 && obname == "object7")
             {
                 ob.SetTrigger("Moveetoboat2");
                 GlobelValue.Place2 = true;
@@ -420,20 +421,20 @@ public class MovetoBoatN : MonoBehaviour
                 obb.SetActive(false);
                 retbut2.SetActive(true);
                 GlobelValue.onboat7 = true;
-                if (GlobelValue.Objcoast7 == 0)
+                if (GlobelValue.Objcoastno7 == 0)
                 {
 
                     GlobelValue.WestCoast--;
 
                 }
-                if (GlobelValue.Objcoast7 == 2)
+                if (GlobelValue.Objcoastno7 == 2)
                 {
 
                     GlobelValue.Eastcoast--;
 
                 }
             }
-            if (GlobelValue.countcost == GlobelValue.Objcoast8 && obname == "object8")
+            if (GlobelValue.boatcoastno == GlobelValue.Objcoastno8 && obname == "object8")
             {
                 ob.SetTrigger("Moveetoboat2");
                 GlobelValue.Place2 = true;
@@ -443,13 +444,13 @@ public class MovetoBoatN : MonoBehaviour
                 retbut2.SetActive(true);
                 GlobelValue.onboat8 = true;
 
-                if (GlobelValue.Objcoast8 == 0)
+                if (GlobelValue.Objcoastno8 == 0)
                 {
 
                     GlobelValue.WestCoast--;
 
                 }
-                if (GlobelValue.Objcoast8 == 2)
+                if (GlobelValue.Objcoastno8 == 2)
                 {
 
                     GlobelValue.Eastcoast--;
