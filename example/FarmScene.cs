@@ -79,7 +79,7 @@ public class FarmScene
     /// </summary>
     public void Cross(string animal)
     {
-        bool fromWest = GlobelValue.costname == "West";
+        bool fromWest = GlobelValue.coastname == "West";
         if (animal != null)
         {
             Host.Tap(fromWest ? (System.Action)animals[animal].Movetoboate : animals[animal].Movetoboatw);

@@ -8,10 +8,10 @@ FarmScene farm = new FarmScene("Sheep", "Cabbage", "Wolf", "Dog");
 string[] crossings = { "Wolf", null, "Sheep", "Wolf", "Dog", null, "Cabbage", null, "Wolf" };
 foreach (string animal in crossings)
 {
-    string from = GlobelValue.costname;
+    string from = GlobelValue.coastname;
     farm.Cross(animal);
     Console.WriteLine("{0,-8} {1} -> {2,-5} West [{3}] ({4})  East [{5}] ({6})",
-        animal ?? "(empty)", from, GlobelValue.costname,
+        animal ?? "(empty)", from, GlobelValue.coastname,
         string.Join(", ", GlobelValue.westcoastobject.ToArray()), GlobelValue.WestCoast,
         string.Join(", ", GlobelValue.eastcoastobject.ToArray()), GlobelValue.Eastcoast);
 }

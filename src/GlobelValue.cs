@@ -16,11 +16,11 @@ public class GlobelValue : MonoBehaviour {
 	public static string objectname2="none";
 
 	/// <summary>
-	/// False while the boat is at the West bank. boatmove flips it together with costname, which
+	/// False while the boat is at the West bank. boatmove flips it together with coastname, which
 	/// holds "West" or "East" to match.
 	/// </summary>
 	public static bool isboatcoastEW=false;
-	public static string costname="West";
+	public static string coastname="West";
 	public static int WestCoast=0;
 	public static int Eastcoast=0;
 	public static ArrayList eastcoastobject=new ArrayList ();

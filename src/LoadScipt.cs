@@ -58,7 +58,7 @@ public class LoadScipt : MonoBehaviour
         GlobelValue.objectname = "none";
         GlobelValue.objectname2 = "none";
         GlobelValue.isboatcoastEW = false;
-        GlobelValue.costname = "West";
+        GlobelValue.coastname = "West";
         GlobelValue.WestCoast = 0;
         GlobelValue.Eastcoast = 0;
         // Each level starts with 180 seconds. Timer counts this down and turns what is left into

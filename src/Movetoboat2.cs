@@ -10,12 +10,12 @@ public class Movetoboat2 : MonoBehaviour
     public Animator obj;
     public string objname;
     /// <summary>
-    /// Handles boarding from the west shore. It does nothing unless GlobelValue.costname is "West",
-    /// so a tap on a west passenger while the boat is east has no effect.
+    /// Handles boarding from the west shore. It does nothing unless GlobelValue.coastname is
+    /// "West", so a tap on a west passenger while the boat is east has no effect.
     /// </summary>
     public void ObjectMovement()
     {
-         if (GlobelValue.costname=="West")
+         if (GlobelValue.coastname=="West")
         {
             // && binds tighter than ||, so this reads as "seat 1 is free and this object is not
             // already seated". Seat 1 is always filled before seat 2. With seat 2 taken, the name
@@ -614,13 +614,13 @@ public class Movetoboat2 : MonoBehaviour
 
 
     /// <summary>
-    /// Handles boarding from the east shore. It mirrors ObjectMovement, but requires costname
+    /// Handles boarding from the east shore. It mirrors ObjectMovement, but requires coastname
     /// "East", objcoast true, lowers Eastcoast, and edits eastcoastobject, Val3 and Val4. It reuses
     /// the same animator triggers as the west side.
     /// </summary>
     public void ObjectMovement2()
     {
-         if (GlobelValue.costname=="East")
+         if (GlobelValue.coastname=="East")
         {
             // This is the same precedence as the west side: seat 1 is filled whenever it is free
             // and this object is not already seated.

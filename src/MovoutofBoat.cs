@@ -18,7 +18,7 @@ public class MovoutofBoat : MonoBehaviour {
 		if(Application.loadedLevel==1){
 
 			// Needs the boat on the West and something on board. Otherwise nothing happens.
-			if (GlobelValue.costname == "West" && GlobelValue.isonboat) {
+			if (GlobelValue.coastname == "West" && GlobelValue.isonboat) {
 				// The ifs are not chained, but each branch resets objectname to "none", so at most
 				// one runs per call.
 				if (GlobelValue.objectname == "Cabbage") {
@@ -72,7 +72,7 @@ public class MovoutofBoat : MonoBehaviour {
 
 		}
 		else if(Application.loadedLevelName=="Level1"){
-			if (GlobelValue.costname == "West" && GlobelValue.isonboat) {
+			if (GlobelValue.coastname == "West" && GlobelValue.isonboat) {
 				if (GlobelValue.objectname == "Cabbage") {
 					GlobelValue.isonboat = false;
 					Cabbageanim.SetTrigger ("Moveoutboatc");
@@ -114,7 +114,7 @@ public class MovoutofBoat : MonoBehaviour {
 
 
 		if (Application.loadedLevel == 1) {
-			if (GlobelValue.costname == "East" && GlobelValue.isonboat) {
+			if (GlobelValue.coastname == "East" && GlobelValue.isonboat) {
 				if (GlobelValue.objectname == "Cabbage") {
 					GlobelValue.isonboat = false;
 					Cabbageanim.SetTrigger ("Moveoutboatc");
@@ -158,7 +158,7 @@ public class MovoutofBoat : MonoBehaviour {
 		else if(Application.loadedLevelName=="Level1"){
 		
 
-			if (GlobelValue.costname == "East" && GlobelValue.isonboat) {
+			if (GlobelValue.coastname == "East" && GlobelValue.isonboat) {
 				if (GlobelValue.objectname == "Cabbage") {
 					GlobelValue.isonboat = false;
 					Cabbageanim.SetTrigger ("Moveoutboatc");

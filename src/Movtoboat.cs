@@ -25,7 +25,7 @@ public class Movtoboat : MonoBehaviour {
 
         // Scene index 1 and the Level1 name check run as two separate blocks. If both match, the
         // second block is skipped after a successful boarding, because isonboat is now true.
-        if (Application.loadedLevel == 1 && GlobelValue.costname == "West" &&  GlobelValue.isonboat != true )
+        if (Application.loadedLevel == 1 && GlobelValue.coastname == "West" &&  GlobelValue.isonboat != true )
             {
 
                 // An objcoast flag that is not true means the item is on the West bank. Each
@@ -84,7 +84,7 @@ public class Movtoboat : MonoBehaviour {
 
         // This block has no Wolf branch, so in this scene a wolf always ends up in the else
         // branch.
-        if (Application.loadedLevelName == "Level1" && GlobelValue.costname == "West" && GlobelValue.isonboat != true )
+        if (Application.loadedLevelName == "Level1" && GlobelValue.coastname == "West" && GlobelValue.isonboat != true )
         {
 
             if (name == "Cabbage" && GlobelValue.objcoast1 != true)
@@ -132,7 +132,7 @@ public class Movtoboat : MonoBehaviour {
     /// </summary>
     public void Movetoboatw()
     {
-        if (Application.loadedLevel == 1 && GlobelValue.costname == "East" && GlobelValue.isonboat != true)
+        if (Application.loadedLevel == 1 && GlobelValue.coastname == "East" && GlobelValue.isonboat != true)
         {
 
             if (name == "Cabbage" && GlobelValue.objcoast1 == true)
@@ -181,7 +181,7 @@ public class Movtoboat : MonoBehaviour {
         }
 
         // Like the West Level1 block, this one has no Wolf branch.
-        if (Application.loadedLevelName == "Level1" && GlobelValue.costname == "East" && GlobelValue.isonboat != true)
+        if (Application.loadedLevelName == "Level1" && GlobelValue.coastname == "East" && GlobelValue.isonboat != true)
         {
 
             if (name == "Cabbage" && GlobelValue.objcoast1 == true)

@@ -2,8 +2,8 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// Unloads whatever sits in the two boat seats onto the shore named by GlobelValue.costname, firing
-/// each passenger's move-out animation and updating shore flags, counts and per-level lists.
+/// Unloads whatever sits in the two boat seats onto the shore named by GlobelValue.coastname,
+/// firing each passenger's move-out animation and updating shore flags, counts and per-level lists.
 /// </summary>
 public class ObjectMovOut : MonoBehaviour
 {
@@ -16,14 +16,14 @@ public class ObjectMovOut : MonoBehaviour
     public Animator obj7;public Animator obj8;
 
     /// <summary>
-    /// Empties seat one (objectname, Place1) onto the west shore. Does nothing unless costname is
+    /// Empties seat one (objectname, Place1) onto the west shore. Does nothing unless coastname is
     /// "West" and Place1 is set.
     /// </summary>
     public void ObjectMovementout()
     {
         // The name checks below are separate ifs, not else-ifs, but each block first sets
         // objectname to "none", so at most one of them runs per call.
-        if (GlobelValue.costname == "West" && GlobelValue.Place1 == true)
+        if (GlobelValue.coastname == "West" && GlobelValue.Place1 == true)
         {
             if (GlobelValue.objectname == "Thief1")
             {
@@ -290,7 +290,7 @@ public class ObjectMovOut : MonoBehaviour
     /// </summary>
     public void ObjectMovementout2()
     {
-        if (GlobelValue.costname == "West" && GlobelValue.Place2 == true)
+        if (GlobelValue.coastname == "West" && GlobelValue.Place2 == true)
         {
             if (GlobelValue.objectname2 == "Thief1")
             {
@@ -540,7 +540,7 @@ public class ObjectMovOut : MonoBehaviour
      /// </summary>
      public void ObjectMovementout3()
     {
-        if (GlobelValue.costname == "East" && GlobelValue.Place1 == true)
+        if (GlobelValue.coastname == "East" && GlobelValue.Place1 == true)
         {
             if (GlobelValue.objectname == "Thief1")
             {
@@ -787,7 +787,7 @@ public class ObjectMovOut : MonoBehaviour
     /// </summary>
     public void ObjectMovementout4()
     {
-        if (GlobelValue.costname == "East" && GlobelValue.Place2 == true)
+        if (GlobelValue.coastname == "East" && GlobelValue.Place2 == true)
         {
             if (GlobelValue.objectname2 == "Thief1")
             {

@@ -11,7 +11,7 @@ using UnityEngine.UI;
 public class ObjectMoveLeft : MonoBehaviour
 {
     /// <summary>
-    /// The bank name this component acts for. It is compared with GlobelValue.costname, so it must
+    /// The bank name this component acts for. It is compared with GlobelValue.coastname, so it must
     /// be spelled "East" or "West" to match the values set in this class.
     /// </summary>
     public string coast;
@@ -59,10 +59,10 @@ public class ObjectMoveLeft : MonoBehaviour
     public void MoveBoattoeast()
     {
         // A crossing needs the boat to be on the west side (isboatcoastEW false), at least one
-        // occupied seat flag, and this component's coast to match costname. Without the coast
+        // occupied seat flag, and this component's coast to match coastname. Without the coast
         // test, the component on the other bank would move the boat as well. The boat side is
         // flipped only at the end, so every branch below sees the pre-crossing state.
-        if (GlobelValue.isboatcoastEW == false && (GlobelValue.isboattravel == true || GlobelValue.isboattravel2 == true) && coast == GlobelValue.costname)
+        if (GlobelValue.isboatcoastEW == false && (GlobelValue.isboattravel == true || GlobelValue.isboattravel2 == true) && coast == GlobelValue.coastname)
         {
             
             Boatanim.SetTrigger("Movetoeast");
@@ -462,7 +462,7 @@ public class ObjectMoveLeft : MonoBehaviour
             // Moving them earlier would make MoveBoattowest's guard pass again within the same
             // input.
             GlobelValue.isboatcoastEW = true;
-            GlobelValue.costname = "East";
+            GlobelValue.coastname = "East";
             but.SetTrigger("MoveEast");
             if (Application.loadedLevel == 6 || Application.loadedLevel == 8 || Application.loadedLevel == 9)
             {
@@ -507,7 +507,7 @@ public class ObjectMoveLeft : MonoBehaviour
     {
         // This is the mirror of MoveBoattoeast. It needs the boat on the east side, and the signs
         // of every count change are reversed.
-        if (GlobelValue.isboatcoastEW == true && (GlobelValue.isboattravel == true || GlobelValue.isboattravel2 == true) && coast == GlobelValue.costname)
+        if (GlobelValue.isboatcoastEW == true && (GlobelValue.isboattravel == true || GlobelValue.isboattravel2 == true) && coast == GlobelValue.coastname)
         {
             Boatanim.SetTrigger("Movetowest");
             if (GlobelValue.objectname == "Thief1")
@@ -883,10 +883,10 @@ public class ObjectMoveLeft : MonoBehaviour
             }
             
 
-            // The boat is back on the West side. costname "West" makes only the component whose
+            // The boat is back on the West side. coastname "West" makes only the component whose
             // coast is "West" accept the next eastward move.
             GlobelValue.isboatcoastEW = false;
-            GlobelValue.costname = "West";
+            GlobelValue.coastname = "West";
             but.SetTrigger("MoveWest");
 
             if (Application.loadedLevel == 6 || Application.loadedLevel == 8 || Application.loadedLevel == 9)

@@ -26,7 +26,7 @@ public class boatmove : MonoBehaviour {
 		if (Application.loadedLevel == 1) {
 			// Acts only when the boat is West and this component's coast names the bank the boat
 			// is on, so a button on the far bank does nothing.
-			if (GlobelValue.isboatcoastEW == false&&coast==GlobelValue.costname) {
+			if (GlobelValue.isboatcoastEW == false&&coast==GlobelValue.coastname) {
 
 				boatanim.SetTrigger ("Movetoeast");
 				// The passenger's animator gets its own trigger so it crosses with the boat. With
@@ -44,7 +44,7 @@ public class boatmove : MonoBehaviour {
 				}
 
 				GlobelValue.isboatcoastEW = true;
-				GlobelValue.costname = "East";
+				GlobelValue.coastname = "East";
                 but.SetTrigger("MoveEast");
 
 
@@ -56,7 +56,7 @@ public class boatmove : MonoBehaviour {
 
             }
 		} else if (Application.loadedLevelName == "Level1") {
-			if (GlobelValue.isboatcoastEW == false&&coast==GlobelValue.costname) {
+			if (GlobelValue.isboatcoastEW == false&&coast==GlobelValue.coastname) {
 
 				boatanim.SetTrigger ("Movetoeast");
 				if (GlobelValue.objectname == "Sheep") {
@@ -70,7 +70,7 @@ public class boatmove : MonoBehaviour {
 				}
 
 				GlobelValue.isboatcoastEW = true;
-				GlobelValue.costname = "East";
+				GlobelValue.coastname = "East";
                 but.SetTrigger("MoveEast");
 
 
@@ -85,7 +85,7 @@ public class boatmove : MonoBehaviour {
 		}
 	public void Boatmovetowest(){
 		if (Application.loadedLevel == 1) {
-			if (GlobelValue.isboatcoastEW == true&&coast==GlobelValue.costname) {
+			if (GlobelValue.isboatcoastEW == true&&coast==GlobelValue.coastname) {
 
 				boatanim.SetTrigger ("Movetowest");
 				if (GlobelValue.objectname == "Sheep") {
@@ -100,14 +100,14 @@ public class boatmove : MonoBehaviour {
 
 				}
 				GlobelValue.isboatcoastEW = false;
-				GlobelValue.costname = "West";
+				GlobelValue.coastname = "West";
                 but.SetTrigger("MoveWest");
 
 				CheckObject ();
 			}
 
 		}else if (Application.loadedLevelName == "Level1") {
-			if (GlobelValue.isboatcoastEW == true&&coast==GlobelValue.costname) {
+			if (GlobelValue.isboatcoastEW == true&&coast==GlobelValue.coastname) {
 
 				boatanim.SetTrigger ("Movetowest");
 				if (GlobelValue.objectname == "Sheep") {
@@ -120,7 +120,7 @@ public class boatmove : MonoBehaviour {
 
 				}
 				GlobelValue.isboatcoastEW = false;
-				GlobelValue.costname = "West";
+				GlobelValue.coastname = "West";
                  but.SetTrigger("MoveWest");
 
 				CheckObject ();

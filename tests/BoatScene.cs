@@ -79,7 +79,7 @@ public class BoatScene
     /// <summary>Taps each rider on the boat's bank, the seat order being the tap order.</summary>
     public void Board(params string[] riders)
     {
-        bool fromWest = GlobelValue.costname == "West";
+        bool fromWest = GlobelValue.coastname == "West";
         foreach (string rider in riders)
         {
             Host.Tap(fromWest ? (System.Action)passengers[rider].ObjectMovement : passengers[rider].ObjectMovement2);
@@ -89,13 +89,13 @@ public class BoatScene
     /// <summary>The boat button of the bank the boat is at.</summary>
     public void Sail()
     {
-        Host.Tap(GlobelValue.costname == "West" ? (System.Action)west.MoveBoattoeast : east.MoveBoattowest);
+        Host.Tap(GlobelValue.coastname == "West" ? (System.Action)west.MoveBoattoeast : east.MoveBoattowest);
     }
 
     /// <summary>The unload tap of one seat (1 or 2) on the bank the boat is at.</summary>
     public void Unload(int seat)
     {
-        bool atWest = GlobelValue.costname == "West";
+        bool atWest = GlobelValue.coastname == "West";
         if (seat == 1)
         {
             Host.Tap(atWest ? (System.Action)unload.ObjectMovementout : unload.ObjectMovementout3);

@@ -92,7 +92,7 @@ public class MenuTests
         Assert.Equal(ads + 1, Admanager.Instance.videosAsked);
         Assert.Equal(5, Application.loadedLevel);
         Assert.Empty(SceneManager.objects);
-        Assert.Equal("West", GlobelValue.costname);
+        Assert.Equal("West", GlobelValue.coastname);
         Assert.Equal(0, GlobelValue.Eastcoast);
         Assert.Empty(GlobelValue.westcoastobject);
         Assert.Empty(GlobelValue.eastcoastobject);

@@ -73,7 +73,7 @@ public class TimedTests
         BoatScene scene = Load(8, "Thief1", "Thief2", "Moneybag1", "Moneybag2", "Moneybag3");
         scene.Play("Thief2+Moneybag3");
         scene.Sail();
-        Assert.Equal("East", GlobelValue.costname);
+        Assert.Equal("East", GlobelValue.coastname);
         Assert.Equal(16, GlobelValue.totalTime);
     }
 

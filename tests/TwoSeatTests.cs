@@ -77,7 +77,7 @@ public class TwoSeatTests
         BoatScene scene = Load(2, thievesAndBags);
         scene.Board("Moneybag1");
         scene.Sail();
-        Assert.Equal("West", GlobelValue.costname);
+        Assert.Equal("West", GlobelValue.coastname);
     }
 
     [Fact]
